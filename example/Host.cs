@@ -1,0 +1,112 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+
+/// <summary>Does Unity's part: registers the scene builders, runs frames and turns typed commands
+/// into input.</summary>
+public class Host
+{
+    public const float FRAME = 1f / 30f;
+    readonly TextWriter output;
+    public bool quit;
+
+    public Host(string dataPath, string promoUrl, TextWriter output)
+    {
+        this.output = output;
+        StandInHost.SetDataPath(dataPath);
+        Scenes.register();
+    }
+
+    public void start()
+    {
+        StandInHost.LoadScene("Menu");
+        frames(1);
+    }
+
+    public void frames(int count)
+    {
+        for (int i = 0; i < count && !quit; i++)
+        {
+            StandInHost.Frame(FRAME);
+            quit = StandInHost.quitRequested;
+        }
+    }
+
+    public void wait(float seconds)
+    {
+        frames(Math.Max(1, (int)Math.Round(seconds / FRAME)));
+    }
+
+    /// <summary>Runs one typed command; a wrong one is reported and changes nothing.</summary>
+    public void run(string line)
+    {
+        string[] words = line.Trim().Split((char[])null, StringSplitOptions.RemoveEmptyEntries);
+        if (words.Length == 0) return;
+        try
+        {
+            switch (words[0])
+            {
+                case "press": press(words[1]); break;
+                case "slide": slide(words[1], float.Parse(words[2], CultureInfo.InvariantCulture)); break;
+                case "key": StandInHost.PressKey((KeyCode)Enum.Parse(typeof(KeyCode), words[1], true)); frames(1); break;
+                case "tap": drag(words[1], 0, 0); break;
+                case "drag": drag(words[1], float.Parse(words[2], CultureInfo.InvariantCulture), float.Parse(words[3], CultureInfo.InvariantCulture)); break;
+                case "wait": wait(float.Parse(words[1], CultureInfo.InvariantCulture)); break;
+                case "scene": StandInHost.LoadScene(words[1]); frames(1); break;
+                case "show": output.Write(ScreenPrinter.print()); break;
+                case "quit": quit = true; break;
+                default: output.WriteLine("unknown command: " + words[0]); break;
+            }
+        }
+        catch (Exception e) when (e is IndexOutOfRangeException || e is FormatException || e is ArgumentException || e is InvalidOperationException)
+        {
+            output.WriteLine("cannot " + line.Trim() + ": " + e.Message);
+        }
+    }
+
+    /// <summary>Taps the active UI button of that name: its onClick runs, as the event system would.</summary>
+    public void press(string name)
+    {
+        Button button = active<Button>(name);
+        if (button == null) throw new InvalidOperationException("no active button " + name);
+        button.onClick.Invoke();
+        frames(1);
+    }
+
+    public void slide(string name, float value)
+    {
+        Slider slider = active<Slider>(name);
+        if (slider == null) throw new InvalidOperationException("no active slider " + name);
+        slider.value = value;
+        frames(1);
+    }
+
+    /// <summary>The pointer goes down on the scene object, moves by dx, dy pixels over a few frames, and
+    /// is released.</summary>
+    public void drag(string name, float dx, float dy)
+    {
+        GameObject target = StandInHost.objects.FirstOrDefault(g => g.name == name && g.activeInHierarchy);
+        if (target == null) throw new InvalidOperationException("no active object " + name);
+        StandInHost.PointAt(target);
+        Vector2 start = Input.mousePosition;
+        StandInHost.SetPointer(start, true);
+        frames(1);
+        const int steps = 6;
+        for (int i = 1; i <= steps && (dx != 0 || dy != 0); i++)
+        {
+            StandInHost.SetPointer(start + new Vector2(dx * i / steps, dy * i / steps), true);
+            frames(1);
+        }
+        StandInHost.SetPointer(start + new Vector2(dx, dy), false);
+        frames(2);
+    }
+
+    static T active<T>(string name) where T : Component
+    {
+        return StandInHost.objects.Where(g => g.name == name && g.activeInHierarchy)
+            .Select(g => g.GetComponent<T>()).FirstOrDefault(c => c != null);
+    }
+}
