@@ -6,6 +6,7 @@ public static class Scenes
     public static void register()
     {
         StandInHost.RegisterScene("Menu", buildMenu);
+        LevelScene.register();
     }
 
     /// <summary>The main camera, tagged MainCamera, with WaterEdgeBlend on it as every scene has.</summary>

@@ -15,7 +15,29 @@ public static class ScreenPrinter
             text.AppendLine("camera: " + go.name);
         foreach (GameObject root in StandInHost.objects.Where(g => g.transform.parent == null && g.activeInHierarchy))
             printUi(root.transform, 0, text);
+        if (StandInHost.objects.Any(g => g.GetComponent<CameraControls>() != null)) printLevel(text);
         return text.ToString();
+    }
+
+    const int STATES = 20;
+
+    /// <summary>The level: the current view and the stack, the action camera, the inventory, the open
+    /// quests, and the elements whose state moved or that are hidden or stamped (the first few: unstamped ones,
+    /// then the latest stamped).</summary>
+    static void printLevel(StringBuilder text)
+    {
+        Element top = CameraControls.getCurrentCamera();
+        if (top != null)
+            text.AppendLine("view: " + top.gameObject.name + " (" + top.cameraType + "), stack: "
+                + string.Join(" > ", CameraControls.cameraStack.Select(c => c.reference.gameObject.name))
+                + ", back stops at " + CameraControls.cameraStackLockIndex);
+        if (CameraControls.actionCamera != null) text.AppendLine("action camera: " + CameraControls.actionCamera.gameObject.name);
+        text.AppendLine("inventory: " + string.Join(", ", CameraControls.inventory.Select((e, i) => e == null ? null : CameraControls.itemNames[i] + (LevelBase.usingItem(i) ? " (selected)" : "")).Where(n => n != null)));
+        text.AppendLine("quests: " + string.Join(", ", LevelBase.openQuests));
+        var states = CameraControls.elements.Where(e => e.current != 0 || LevelBase.wasStamped(e) || !e.visible)
+            .OrderByDescending(e => LevelBase.wasStamped(e) ? e.stamp : float.MaxValue)
+            .Select(e => e.gameObject.name + (e.visible ? " " + e.current.ToString("0.00") : " hidden") + (LevelBase.wasStamped(e) ? " stamped" : "")).ToList();
+        text.AppendLine("states: " + string.Join(", ", states.Take(STATES)) + (states.Count > STATES ? " (+" + (states.Count - STATES) + " more)" : ""));
     }
 
     static void printUi(Transform t, int depth, StringBuilder text)

@@ -11,6 +11,13 @@ namespace UnityEngine.SceneManagement
     {
         /// <summary>Takes effect at the end of the frame, as in Unity.</summary>
         public static void LoadScene(string sceneName) { StandInHost.requestScene(sceneName); }
+        public static Scene GetActiveScene() { return new Scene(StandInHost.sceneName); }
+    }
+
+    public struct Scene
+    {
+        public Scene(string name) { this.name = name; }
+        public string name { get; }
     }
 }
 
