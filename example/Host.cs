@@ -3,6 +3,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using UnityEngine;
+using UnityEngine.EventSystems;
 using UnityEngine.UI;
 
 /// <summary>Does Unity's part: registers the scene builders, runs frames and turns typed commands
@@ -17,6 +18,7 @@ public class Host
     {
         this.output = output;
         StandInHost.SetDataPath(dataPath);
+        if (promoUrl != null) Publisher.crossPromoUrl = promoUrl.EndsWith("/") ? promoUrl : promoUrl + "/";
         Scenes.register();
     }
 
@@ -93,15 +95,33 @@ public class Host
         StandInHost.PointAt(target);
         Vector2 start = Input.mousePosition;
         StandInHost.SetPointer(start, true);
+        PointerEventData data = new PointerEventData { position = start };
+        bool moves = dx != 0 || dy != 0;
+        if (moves) send<IBeginDragHandler>(target, h => h.OnBeginDrag(data));
         frames(1);
         const int steps = 6;
-        for (int i = 1; i <= steps && (dx != 0 || dy != 0); i++)
+        for (int i = 1; i <= steps && moves; i++)
         {
-            StandInHost.SetPointer(start + new Vector2(dx * i / steps, dy * i / steps), true);
+            data.delta = new Vector2(dx / steps, dy / steps);
+            data.position = start + new Vector2(dx * i / steps, dy * i / steps);
+            StandInHost.SetPointer(data.position, true);
+            send<IDragHandler>(target, h => h.OnDrag(data));
             frames(1);
         }
         StandInHost.SetPointer(start + new Vector2(dx, dy), false);
+        if (moves) send<IEndDragHandler>(target, h => h.OnEndDrag(data));
         frames(2);
+    }
+
+    /// <summary>Sends a drag event to the first handler on the object or its parents, as the event
+    /// system does.</summary>
+    static void send<T>(GameObject target, Action<T> call) where T : class
+    {
+        for (Transform t = target.transform; t != null; t = t.parent)
+        {
+            T handler = t.GetComponents<Component>().OfType<T>().FirstOrDefault();
+            if (handler != null) { call(handler); return; }
+        }
     }
 
     static T active<T>(string name) where T : Component

@@ -5,7 +5,8 @@ public static class Scenes
 {
     public static void register()
     {
-        StandInHost.RegisterScene("Menu", buildMenu);
+        StandInHost.RegisterScene("Menu", MenuScene.build);
+        StandInHost.RegisterScene("Ads", buildAds);
     }
 
     /// <summary>The main camera, tagged MainCamera, with WaterEdgeBlend on it as every scene has.</summary>
@@ -18,8 +19,9 @@ public static class Scenes
         return camera;
     }
 
-    static void buildMenu()
+    static void buildAds()
     {
         mainCamera();
+        new GameObject("Ads").AddComponent<ShowAdAndLoadLevel>();
     }
 }

@@ -1,10 +1,12 @@
+using System;
 using System.Linq;
 using System.Text;
 using UnityEngine;
 using UnityEngine.UI;
 
-/// <summary>Prints the screen for `show`: the scene, the active cameras, and the active UI objects
-/// with their texts.</summary>
+/// <summary>Prints the screen for `show`: the scene, the active cameras, the title scene's objects,
+/// and the active UI: screens, texts, buttons, sliders, pictures, pagers (only the page on screen)
+/// and level buttons.</summary>
 public static class ScreenPrinter
 {
     public static string print()
@@ -13,6 +15,10 @@ public static class ScreenPrinter
         text.AppendLine("scene: " + StandInHost.sceneName);
         foreach (GameObject go in StandInHost.objects.Where(g => g.activeInHierarchy && g.GetComponent<Camera>() != null))
             text.AppendLine("camera: " + go.name);
+        GameObject title = StandInHost.objects.FirstOrDefault(g => g.name == "TitleScene");
+        if (title != null)
+            foreach (Transform t in title.GetComponentsInChildren<Transform>().Where(t => t.GetComponent<Collider>() != null))
+                text.AppendLine("title: " + t.gameObject.name + " at " + t.position);
         foreach (GameObject root in StandInHost.objects.Where(g => g.transform.parent == null && g.activeInHierarchy))
             printUi(root.transform, 0, text);
         return text.ToString();
@@ -23,19 +29,52 @@ public static class ScreenPrinter
         if (!t.gameObject.activeSelf) return;
         string line = describe(t.gameObject);
         if (line != null) text.AppendLine(new string(' ', depth * 2) + line);
-        foreach (Transform child in t)
+        if (t.GetComponent<LevelButton>() != null) return;
+        ScrollRect pager = t.parent != null ? t.parent.GetComponent<ScrollRect>() : null;
+        Transform[] children = t.Cast<Transform>().ToArray();
+        if (pager != null && pager.content == t)
+            children = children.Where(c => c.gameObject.activeSelf).Skip(page(pager.GetComponent<PageScroll>()) - 1).Take(1).ToArray();
+        foreach (Transform child in children)
             printUi(child, line != null ? depth + 1 : depth, text);
     }
 
+    /// <summary>One line for an object worth showing, or null: a screen (a child of the canvas), a
+    /// text, button, slider, downloaded picture, pager or level button.</summary>
     static string describe(GameObject go)
     {
         if (!(go.transform is RectTransform)) return null;
         StringBuilder line = new StringBuilder(go.name);
         Text label = go.GetComponent<Text>();
-        if (label != null && label.text != string.Empty) line.Append(": \"" + label.text + "\"");
+        if (label != null && label.text != string.Empty) line.Append(": \"" + glyphs(label.text) + "\"");
         if (go.GetComponent<Button>() != null) line.Append(" [button]");
         Slider slider = go.GetComponent<Slider>();
         if (slider != null) line.Append(" [slider " + slider.value.ToString("0.00") + "]");
-        return line.ToString();
+        Image image = go.GetComponent<Image>();
+        if (image != null && image.sprite != null && image.sprite.texture != null)
+            line.Append(" [picture " + image.sprite.name + " " + image.sprite.texture.width + "x" + image.sprite.texture.height + "]");
+        PageScroll pager = go.GetComponent<PageScroll>();
+        if (pager != null)
+            line.Append(" [page " + page(pager) + " of " + pager.pageCount + "]");
+        LevelButton level = go.GetComponent<LevelButton>();
+        if (level != null)
+        {
+            line.Append(" notes " + Array.IndexOf(level.scrollSprites, level.scrolls.sprite) + "/3");
+            if (level.check.color.a > 0) line.Append(", finished");
+            line.Append(", alpha " + level.background.GetComponent<CanvasGroup>().alpha.ToString("0.0"));
+        }
+        bool screen = go.transform.parent != null && go.transform.parent.gameObject.name == "Canvas";
+        return line.Length > go.name.Length || screen ? line.ToString() : null;
+    }
+
+    /// <summary>The page on screen, counted from 1, as Menu rounds it.</summary>
+    static int page(PageScroll pager)
+    {
+        return Mathf.RoundToInt(pager.unitPosition * Math.Max(1, pager.pageCount - 1)) + 1;
+    }
+
+    /// <summary>Icon-font glyphs (private use characters) print as their code.</summary>
+    static string glyphs(string text)
+    {
+        return string.Concat(text.Select(c => c >= '\uE000' && c <= '\uF8FF' ? "\\u" + ((int)c).ToString("X4") : c.ToString()));
     }
 }

@@ -1160,7 +1160,7 @@ public class Menu : MonoBehaviour
                         loadLevelSignalTimestamp = Time.time;
                     }
                 }
-                else if (!PlayerSave.current.startedLevel1 && !CameraControls.levelSaveExists(Menu.levelMapping[Menu.episodeIndex][0]) && PlayerSave.current.levelFinished[Menu.levelMapping[Menu.episodeIndex][0]] != 1)
+                else if (!PlayerSave.current.startedLevel1 && !CameraControls.levelSaveExists(Menu.levelMapping[Menu.episodeIndex][0]) && PlayerSave.current.levelFinished[Menu.levelMapping[Menu.episodeIndex][0]-1] != 1)
                 {
                     PlayerSave.current.startedLevel1 = true;
                     PlayerSave.flush();

@@ -26,6 +26,12 @@ namespace UnityEngine
             return blank;
         }
 
+        /// <summary>Every object of the type in the loaded scene, inactive ones too.</summary>
+        public static T[] FindObjectsOfTypeAll<T>()
+        {
+            return StandInHost.scene.SelectMany(go => go.GetComponents<T>()).ToArray();
+        }
+
         public static T GetBuiltinResource<T>(string path) where T : Object
         {
             return Load<T>(path);

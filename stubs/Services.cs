@@ -1,7 +1,7 @@
 // Stand-ins for Unity's services and the plug-ins: scene manager, analytics (written to the log),
 // ads (never an ad ready), remote settings (defaults), social (a local player, no network),
-// video (no picture), the purchase store (answers unpaid) and Android notifications (written to
-// the log). Not the real services.
+// video (no picture), the purchase store (answers unpaid), Android notifications (written to
+// the log) and the Play Games platform's sign-out and achievement reset. Not the real services.
 using System;
 using System.Collections.Generic;
 
@@ -42,6 +42,7 @@ namespace UnityEngine.Advertisements
         }
 
         public static bool IsReady() { return false; }
+        public static void Show() { StandInHost.write("ads", "shown"); }
     }
 }
 
@@ -70,6 +71,7 @@ namespace UnityEngine
         }
 
         internal static void resetAchievements() { achievements.Clear(); }
+        internal static void signOut() { ((SocialPlatforms.LocalUser)localUser).authenticated = false; }
     }
 }
 
@@ -90,7 +92,7 @@ namespace UnityEngine.SocialPlatforms
     /// <summary>Signs in as a local player at once; signing out is the host's or a test's call.</summary>
     sealed class LocalUser : ILocalUser
     {
-        public bool authenticated { get; private set; }
+        public bool authenticated { get; internal set; }
         public string id { get { return authenticated ? "local" : string.Empty; } }
         public string userName { get { return authenticated ? "Local Player" : string.Empty; } }
 
@@ -121,6 +123,7 @@ namespace UnityEngine.Purchasing
         static readonly HashSet<string> owned = new HashSet<string>();
 
         public static void MarkOwnedForTest(string productId) { owned.Add(productId); }
+        internal static void forgetOwned() { owned.Clear(); }
 
         public static void Purchase(string productId, Action<string, bool> done)
         {
@@ -149,6 +152,18 @@ namespace Assets.SimpleAndroidNotifications
         }
 
         public static void CancelAll() { UnityEngine.StandInHost.write("notification", "cancel all"); }
+    }
+}
+
+namespace GooglePlayGames
+{
+    /// <summary>The Play Games plug-in's platform: only its sign-out and achievement reset, on the
+    /// stand-in Social user.</summary>
+    public sealed class PlayGamesPlatform
+    {
+        public static PlayGamesPlatform Instance { get; } = new PlayGamesPlatform();
+        public void SignOut() { UnityEngine.Social.signOut(); }
+        public void ResetAllAchievements() { UnityEngine.Social.resetAchievements(); }
     }
 }
 

@@ -38,6 +38,16 @@ namespace UnityEngine
             if (blank) blankScenes.Add(name); else blankScenes.Remove(name);
         }
 
+        /// <summary>A fresh start of the program in the same process (for tests): no quit pending, no
+        /// signed-in player or achievements, no product owned.</summary>
+        public static void Restart()
+        {
+            Application.quitRequested = false;
+            Social.signOut();
+            Social.resetAchievements();
+            Purchasing.Store.forgetOwned();
+        }
+
         public static bool HasScene(string name) { return builders.ContainsKey(name); }
 
         public static void SetDataPath(string path)
@@ -131,11 +141,18 @@ namespace UnityEngine
             if (b == null || b.awoken) return;
             b.awoken = true;
             send(b, "Awake");
+            if (b.enabled) send(b, "OnEnable");
         }
 
+        /// <summary>Wakes the components of an object that has become active, or sends OnEnable to
+        /// those already awake.</summary>
         internal static void awakeTree(GameObject go)
         {
-            foreach (Component c in go.GetComponentsInChildren<Component>()) awake(c);
+            foreach (Component c in go.GetComponentsInChildren<Component>())
+            {
+                if (c is MonoBehaviour b && b.awoken) { if (b.enabled) send(b, "OnEnable"); }
+                else awake(c);
+            }
         }
 
         internal static void destroyed(Component component)

@@ -27,6 +27,18 @@ namespace UnityEngine.Events
 namespace UnityEngine.EventSystems
 {
     public class UIBehaviour : MonoBehaviour { }
+
+    /// <summary>A drag as the event system reports it: where the pointer is and how far it moved
+    /// since the last event.</summary>
+    public class PointerEventData
+    {
+        public Vector2 position, delta;
+    }
+
+    public interface IEventSystemHandler { }
+    public interface IBeginDragHandler : IEventSystemHandler { void OnBeginDrag(PointerEventData eventData); }
+    public interface IDragHandler : IEventSystemHandler { void OnDrag(PointerEventData eventData); }
+    public interface IEndDragHandler : IEventSystemHandler { void OnEndDrag(PointerEventData eventData); }
 }
 
 namespace UnityEngine.UI

@@ -1,16 +1,25 @@
+using System;
 using System.IO;
 using UnityEngine;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-/// <summary>Starts the program as its Main does, with a fresh save folder.</summary>
+/// <summary>Starts the program as its Main does, with a fresh save folder and the game's static
+/// state as a new process has it.</summary>
 public static class Setup
 {
-    public static Host start()
+    public static string data;
+
+    public static Host start(string promoUrl = null, Action<string> beforeStart = null)
     {
-        string data = Path.Combine(Path.GetTempPath(), "game-tests", Path.GetRandomFileName());
-        Host host = new Host(data, null, TextWriter.Null);
+        data = Path.Combine(Path.GetTempPath(), "game-tests", Path.GetRandomFileName());
+        StandInHost.Restart();
+        foreach (Type type in typeof(Menu).Assembly.GetTypes())
+            if (!type.IsGenericTypeDefinition) type.TypeInitializer?.Invoke(null, null);
+        Directory.CreateDirectory(data);
+        beforeStart?.Invoke(data);
+        Host host = new Host(data, promoUrl, TextWriter.Null);
         host.start();
         return host;
     }
