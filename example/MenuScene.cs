@@ -12,12 +12,13 @@ public static class MenuScene
     public static void build()
     {
         Scenes.mainCamera();
-        new GameObject("Music").AddComponent<MusicReferences>().menuSoundtracks = new[] { Resources.Load<AudioClip>("Music/menu") };
+        new GameObject("MusicReferences").AddComponent<MusicReferences>().menuSoundtracks = new[] { Resources.Load<AudioClip>("Music/menu") };
         Menu menu = new GameObject("Menu").AddComponent<Menu>();
         menu.gameObject.AddComponent<VideoPlayer>();
 
         Transform title = new GameObject("TitleScene").transform;
         menu.cameras = new[] { sceneObject("TitleCamera", title, true), sceneObject("TitleCameraUnlocked", title, true) };
+        menu.cameras[1].SetActive(false);
         sceneObject("SceneCamera", title, true);
         Transform step = sceneObject("portalStepMover", title).transform;
         sceneObject("SupaSecretButton", step);

@@ -22,7 +22,19 @@ namespace UnityEngine
 
         public string url { get; }
         public bool isDone { get { return download.IsCompleted; } }
-        public override bool keepWaiting { get { return !isDone; } }
+        bool waited;
+
+        /// <summary>The host's frames do not run in real time, so a download is done by the next frame
+        /// at the latest: that frame blocks until it has finished (at most the client's timeout).</summary>
+        public override bool keepWaiting
+        {
+            get
+            {
+                if (waited) ((IAsyncResult)download).AsyncWaitHandle.WaitOne();
+                waited = true;
+                return !isDone;
+            }
+        }
 
         public string error
         {
