@@ -13,10 +13,25 @@ public class LevelFrameworkTests
 
     static string view() { return CameraControls.getCurrentCamera().gameObject.name; }
 
-    [Fact]
-    public void Level133PotsBreakInACascadeAndTheGoldPotFinishesIt()
+    static GameObject shown(string name)
     {
-        Host host = level(133);
+        return StandInHost.objects.FirstOrDefault(g => g.name == name && g.activeInHierarchy);
+    }
+
+    [Fact]
+    public void Level133FromTheSecretButtonPotsBreakInACascadeAndTheGoldPotFinishesIt()
+    {
+        Host host = Setup.start(null, dir =>
+        {
+            StandInHost.SetDataPath(dir);
+            PlayerSave.init();
+            PlayerSave.current.customEpisodeData[0] = PlayerSave.current.customEpisodeData[1] = PlayerSave.current.customEpisodeData[2] = 1;
+            PlayerSave.flush();
+        });
+        host.wait(3);
+        host.run("tap SupaSecretButton");
+        host.wait(2);
+        Assert.Equal("Level133", StandInHost.sceneName);
         host.run("tap Pot000");
         host.wait(7);
         Assert.All(LevelBase133.PotList.Skip(1).Take(119).SelectMany(p => p.gameObject.GetComponentsInChildren<ElementReference>().Skip(1)),
@@ -26,8 +41,26 @@ public class LevelFrameworkTests
         host.run("tap Pot120");
         host.wait(6);
         Assert.Equal("Menu", StandInHost.sceneName);
+        Assert.NotNull(shown("LevelScreen"));
         Assert.Equal(1, PlayerSave.current.levelFinished[132]);
-        Assert.Equal(133, Menu.lastLevel);
+    }
+
+    [Fact]
+    public void AMenuLevelOpensThroughAdsAndEscapeReturnsWithASaveThatContinueRestores()
+    {
+        Host host = Setup.start();
+        host.run("press Play");
+        host.wait(3);
+        Assert.Equal("Level111", StandInHost.sceneName);
+        LevelBase.stampNow(LevelBase111.firstDoor, 1);
+        host.run("key Escape");
+        host.wait(1);
+        Assert.NotNull(shown("LevelScreen"));
+        host.run("press Level1");
+        host.run("press Continue");
+        host.wait(3);
+        Assert.Equal("Level111", StandInHost.sceneName);
+        Assert.True(LevelBase.wasStamped(LevelBase111.firstDoor));
     }
 
     [Fact]
@@ -50,27 +83,6 @@ public class LevelFrameworkTests
         level(130);
         Assert.Equal("camMain", view());
         Assert.Equal(CameraType.Fixed, CameraControls.getCurrentCamera().cameraType);
-    }
-
-    [Fact]
-    public void EscapeAtTheBottomLeavesForTheMenuAndContinueRestoresTheLevel()
-    {
-        Host host = level(132);
-        host.run("tap zoomCam1");
-        host.run("tap note4");
-        host.wait(2);
-        float clock = LevelTime.time;
-        host.run("key Escape");
-        Assert.Equal("camMain", view());
-        host.run("key Escape");
-        Assert.Equal("Menu", StandInHost.sceneName);
-        Assert.True(CameraControls.levelSaveExists(132));
-        Assert.Equal(132, Menu.lastLevel);
-        host.run("scene Level132");
-        Assert.Equal("camMain", view());
-        Assert.False(LevelBase132.note4.visible);
-        Assert.InRange(LevelTime.time, clock, clock + 1);
-        Assert.Equal(8, CameraControls.notesTaken);
     }
 
     [Fact]
@@ -168,17 +180,26 @@ public class LevelFrameworkTests
     }
 
     [Fact]
-    public void ElementsAndTheClockComeBackFromTheSave()
+    public void ElementsTheClockTheCameraStackAndTheNotesComeBackFromTheSave()
     {
-        Host host = level(133);
-        host.run("tap Pot000");
-        host.wait(1);
+        Host host = level(132);
+        host.run("tap zoomCam1");
+        host.run("tap note4");
+        LevelBase.stampNow(LevelBase132.lava1, -2);
+        CameraControls.limitCameraStackFromHere();
+        host.wait(2);
+        float clock = LevelTime.time;
         host.run("key Escape");
-        host.run("scene Level133");
-        Assert.Equal(1, LevelBase133.PotShard003.current);
-        Assert.True(LevelBase.wasStamped(LevelBase133.PotShard003));
-        Assert.False(LevelBase.wasStamped(LevelBase133.PotShard409));
-        Assert.InRange(LevelTime.time, 1, 2);
+        Assert.True(CameraControls.levelSaveExists(132));
+        Assert.Equal(132, Menu.lastLevel);
+        host.run("scene Level132");
+        Assert.Equal(new[] { "camMain", "camCam1" }, CameraControls.cameraStack.Select(c => c.reference.gameObject.name));
+        Assert.Equal(1, CameraControls.cameraStackLockIndex);
+        Assert.False(LevelBase132.note4.visible);
+        Assert.Equal(8, CameraControls.notesTaken);
+        Assert.Equal(-2, LevelBase132.lava1.direction);
+        Assert.Same(LevelBase132.camCam1, CameraControls.getCurrentCamera());
+        Assert.InRange(LevelTime.time, clock, clock + 0.1f);
     }
 
     [Theory]
