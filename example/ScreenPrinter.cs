@@ -25,7 +25,7 @@ public static class ScreenPrinter
         return text.ToString();
     }
 
-    const int STATES = 20;
+    const int STATES = 12;
 
     /// <summary>The level: the current view and the stack, the action camera, the inventory, the open
     /// quests, and the elements whose state moved or that are hidden or stamped (the first few: unstamped ones,
