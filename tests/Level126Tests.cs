@@ -31,14 +31,14 @@ public class Level126Tests
         if (wait > 0) host.wait(wait);
     }
 
-    /// <summary>Presses a board's buttons: digits are pacman directions, G, R and X a rocket
-    /// board's Go, Rotate and Reset; each waits for the buttons to come back up.</summary>
+    /// <summary>Presses a board's buttons: digits a pacman board's (0-3 directions, 4 reset), G, R and
+    /// X a rocket board's Go, Rotate and Reset; each waits for the buttons to come back up.</summary>
     static void board(Host host, string board, string presses)
     {
         foreach (char c in presses)
         {
-            bool pacman = char.IsDigit(c);
-            tap(host, pacman ? board + "Button_" + c : (c == 'G' ? "Go" : c == 'R' ? "Rotate" : "Reset") + "Button" + board, c == 'R' ? 0.75f : 0.35f);
+            string button = char.IsDigit(c) ? board + "Button_" + c : (c == 'G' ? "Go" : c == 'R' ? "Rotate" : "Reset") + "Button" + board;
+            tap(host, button, c == 'R' ? 0.75f : c == 'X' ? 1.2f : 0.35f);
         }
     }
 
@@ -117,8 +117,8 @@ public class Level126Tests
         host.wait(1);
     }
 
-    [Fact]
-    public void PlaysFromTheMenuToItsFinish()
+    /// <summary>Slot 13 opens once slot 12 (level 122) is finished and the game is bought.</summary>
+    static Host fromTheMenu()
     {
         Host host = Setup.start(null, dir =>
         {
@@ -133,7 +133,13 @@ public class Level126Tests
         for (int i = 0; i < 4; i++) run(host, "drag LevelPages -400 0", "wait 1");
         run(host, "press Level13", "wait 3");
         Assert.Equal("Level126", StandInHost.sceneName);
+        return host;
+    }
 
+    [Fact]
+    public void PlaysFromTheMenuToItsFinish()
+    {
+        Host host = fromTheMenu();
         openTheDoor(host);
         toTheLibraryPanel(host);
         plates(host, RIGHT_PATH);
@@ -164,6 +170,8 @@ public class Level126Tests
         tap(host, "portalKeyPickUp");
         back(host, 5);
         tap(host, "PortalZoom", 2);
+        tap(host, "portal", 1);
+        Assert.Equal("Level126", StandInHost.sceneName);
         run(host, "press item4", "tap portalKeyTarget");
         Assert.Empty(LevelBase.openQuests);
         tap(host, "portal", 3);
@@ -171,5 +179,98 @@ public class Level126Tests
         Assert.Equal("Menu", StandInHost.sceneName);
         Assert.Equal(1, PlayerSave.current.levelFinished[125]);
         Assert.Equal(6, PlayerSave.current.notesCollected[125]);
+    }
+
+    [Fact]
+    public void LeavingMidLevelAndContinueRestoreIt()
+    {
+        Host host = fromTheMenu();
+        openTheDoor(host);
+        toTheLibraryPanel(host);
+        plates(host, RIGHT_PATH);
+        tap(host, "PuzzlePiecePickUp");
+        board(host, "Pacman1", PACMAN1.Substring(0, 7));
+        back(host, 6);
+        Assert.Equal("Menu", StandInHost.sceneName);
+        host.wait(1);
+        run(host, "press Level13", "press Continue", "wait 3");
+        Assert.Equal("Level126", StandInHost.sceneName);
+        Assert.NotNull(CameraControls.inventory[3]);
+        Assert.True(LevelBase126.MainHallZoom.usable);
+        Assert.Equal(0.5f, LevelBase126.DoorSwitch_List[0].max);
+        board(host, "Pacman1", PACMAN1.Substring(7));
+        Assert.Equal("SolveRightPath", LevelBase.openQuests[0]);
+        Assert.DoesNotContain("SolveRightPuzzle1", LevelBase.openQuests);
+        walkThePlates(host);
+        Assert.Equal("camGardenB1", view());
+    }
+
+    [Fact]
+    public void SwitchesPastTheirAnswerKeepTheKeyOutAndThePlacedKeyCapsThem()
+    {
+        Host host = level();
+        run(host, "tap DoorKeyPickUp", "drag DoorSwitch_2 0 300", "press item0", "tap DoorKeyTarget");
+        Assert.False(LevelBase126.DoorKeyPlaced.visible);
+        run(host, "drag DoorSwitch_2 0 -300", "tap DoorKeyTarget", "drag DoorSwitch_0 0 300");
+        Assert.True(LevelBase126.DoorKeyPlaced.visible);
+        Assert.Equal(0.5f, LevelBase126.DoorSwitch_List[0].current);
+        Assert.False(LevelBase126.MainHallZoom.usable);
+    }
+
+    [Theory]
+    [InlineData("Pacman1", "32322", "4" + PACMAN1, "Pacman2Button_0")]
+    [InlineData("A1", "GGRRGG", "X" + ROCKET1, "GoButtonA2")]
+    public void AWrongRunLeavesTheNextBoardLockedUntilResetAndSolved(string name, string wrong, string solution, string next)
+    {
+        Host host = level();
+        Element nextButton = CameraControls.elements.First(e => e.gameObject.name == next);
+        board(host, name, wrong);
+        Assert.False(nextButton.usable);
+        board(host, name, solution);
+        Assert.True(nextButton.usable);
+    }
+
+    [Theory]
+    [InlineData("", "camViaLevelA3")]
+    [InlineData("65 84 R 84", "camViaLevelC3")]
+    [InlineData(RIGHT_PATH, "camGardenB1")]
+    public void ThePlateWalkEndsWhereThePlatesStopJoining(string moves, string end)
+    {
+        Host host = level();
+        plates(host, moves);
+        tap(host, "LibraryLevelsZoom");
+        Assert.Equal(end, view());
+    }
+
+    [Fact]
+    public void ThePieceFitsOnlyOnTheZeroedRingsWhichItThenLocks()
+    {
+        Host host = level();
+        tap(host, "PuzzlePiecePickUp");
+        turnRings(host, 1, 3, 4);
+        run(host, "press item3", "tap PuzzlePieceTarget");
+        Assert.False(LevelBase126.PuzzlePiecePlaced.visible);
+        turnRings(host, 6);
+        run(host, "tap PuzzlePieceTarget", "drag PieceRotate_0 -486 0");
+        Assert.True(LevelBase126.PuzzlePiecePlaced.visible);
+        turnRings(host, 1, 5, 7);
+        Assert.Equal(0, LevelBase126.PieceRotate_List[1].current);
+        Assert.False(LevelBase126.portalKeyPickUp.usable);
+        run(host, "drag PieceRotate_0 -486 0", "wait 1");
+        Assert.True(LevelBase126.portalKeyPickUp.usable);
+    }
+
+    [Theory]
+    [InlineData("note2Target", "note2", 0)]
+    [InlineData("note2Target note2Target", "note2", 2)]
+    [InlineData("HintButton2 HintButton1", "note3", 0)]
+    [InlineData("HintButton1 HintButton2", "note3", 4)]
+    public void NotesComeFreeOnlyByTheirSteps(string steps, string note, int taken)
+    {
+        Host host = level();
+        foreach (string step in steps.Split(' '))
+            tap(host, step, 0.5f);
+        tap(host, note);
+        Assert.Equal(taken, CameraControls.notesTaken);
     }
 }
