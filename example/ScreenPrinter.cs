@@ -38,6 +38,7 @@ public static class ScreenPrinter
                 + string.Join(" > ", CameraControls.cameraStack.Select(c => c.reference.gameObject.name))
                 + ", back stops at " + CameraControls.cameraStackLockIndex);
         if (CameraControls.actionCamera != null) text.AppendLine("action camera: " + CameraControls.actionCamera.gameObject.name);
+        if (InGameUI.screenOverlay.gameObject.activeSelf) text.AppendLine("screen overlay: alpha " + InGameUI.screenOverlay.color.a.ToString("0.00"));
         text.AppendLine("inventory: " + string.Join(", ", CameraControls.inventory.Select((e, i) => e == null ? null : CameraControls.itemNames[i] + (LevelBase.usingItem(i) ? " (selected)" : "")).Where(n => n != null)));
         text.AppendLine("quests: " + string.Join(", ", LevelBase.openQuests));
         var states = CameraControls.elements.Where(e => e.current != 0 || LevelBase.wasStamped(e) || !e.visible)
