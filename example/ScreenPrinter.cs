@@ -28,7 +28,7 @@ public static class ScreenPrinter
     const int STATES = 12;
 
     /// <summary>The level: the current view and the stack, the action camera, the inventory, the open
-    /// quests, and the elements whose state moved or that are hidden or stamped (the first few: unstamped ones,
+    /// quests, the tutorial hints on screen, and the elements whose state moved or that are hidden or stamped (the first few: unstamped ones,
     /// then the latest stamped).</summary>
     static void printLevel(StringBuilder text)
     {
@@ -40,6 +40,9 @@ public static class ScreenPrinter
         if (CameraControls.actionCamera != null) text.AppendLine("action camera: " + CameraControls.actionCamera.gameObject.name);
         text.AppendLine("inventory: " + string.Join(", ", CameraControls.inventory.Select((e, i) => e == null ? null : CameraControls.itemNames[i] + (LevelBase.usingItem(i) ? " (selected)" : "")).Where(n => n != null)));
         text.AppendLine("quests: " + string.Join(", ", LevelBase.openQuests));
+        var hints = new[] { InGameUI.tutorialDragDown, InGameUI.tutorialDragRight, InGameUI.tutorialPlaceKey, InGameUI.tutorialItem }
+            .Where(h => h.gameObject.activeInHierarchy && h.color.a > 0 && h.transform.localScale.x > 0).Select(h => h.gameObject.name);
+        if (hints.Any()) text.AppendLine("hints: " + string.Join(", ", hints));
         var states = CameraControls.elements.Where(e => e.current != 0 || LevelBase.wasStamped(e) || !e.visible)
             .OrderByDescending(e => LevelBase.wasStamped(e) ? e.stamp : float.MaxValue)
             .Select(e => e.gameObject.name + (e.visible ? " " + e.current.ToString("0.00") : " hidden") + (LevelBase.wasStamped(e) ? " stamped" : "")).ToList();
