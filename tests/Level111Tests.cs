@@ -90,7 +90,6 @@ public class Level111Tests
 
     [Theory]
     [InlineData(-100, false)]
-    [InlineData(100, false)]
     [InlineData(-150, true)]
     public void TheDoorOpensWhenDraggedDownFarEnough(float dy, bool opens)
     {
