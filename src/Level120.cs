@@ -252,8 +252,8 @@ public class Level120 : LevelBase120
 		CameraControls.setElementAxis(symbol3Placed, Vector3.down, RepeatMode.Repeat);
 		// Symbol positions are fractions of a turn in quarter steps. They start at 0.25, 0.25 and
 		// 0, which is a quarter turn, a quarter turn and no turn.
-		stateSet(symbol1Placed, 0.25f, true);
-		stateSet(symbol2Placed, 0.25f, true);
+		stateSet(symbol1Placed, symbol1Placed.target = 0.25f, true);
+		stateSet(symbol2Placed, symbol2Placed.target = 0.25f, true);
 		stateSet(symbol3Placed, 0, true);
 
 		symbol1Placed.visible = false;
