@@ -44,11 +44,15 @@ public class Level120Tests
             play(host, "tap " + board + b + "; wait 0.3");
     }
 
-    /// <summary>Solves board 3, takes the symbols, pulls the lever and puts the symbols in their socket.</summary>
-    static void placeSymbols(Host host)
+    /// <summary>Solves board 3, which frees the second symbol, and takes the three symbols.</summary>
+    static void takeSymbols(Host host)
     {
         press(host, "p3Button", P3);
-        play(host, "tap symbol1PickUp; tap symbol2PickUp; tap symbol3PickUp; drag handle 0 300; wait 1");
+        play(host, "tap symbol1PickUp; tap symbol2PickUp; tap symbol3PickUp");
+    }
+
+    static void placeSymbols(Host host)
+    {
         play(host, "press item2; tap symbolTarget; press item3; tap symbolTarget; press item4; tap symbolTarget; wait 0.5");
     }
 
@@ -61,13 +65,14 @@ public class Level120Tests
         play(host, "tap p1Button5; tap p1Button5; tap p1Button5; tap p1Button5; tap note3; tap key1PickUp; key Escape; tap zoomBuildingR; wait 1");
         press(host, "p2Button", P2);
         play(host, "tap key2PickUp; key Escape; key Escape; tap zoomLeft; wait 2");
-        placeSymbols(host);
-        Assert.True(LevelBase120.portalHiddenDoor.current > 0);
+        takeSymbols(host);
         play(host, "tap note1; tap zoomLkey; wait 1; press item0; tap keyTarget01");
         Assert.False(LevelBase.wasStamped(LevelBase120.zoomFountain));
-        play(host, "press item1; tap keyTarget02; wait 4; key Escape; key Escape; tap zoomFountain; wait 2; tap PlateBreak; wait 1; tap note2; tap portalKeyPickUp");
+        play(host, "press item1; tap keyTarget02; wait 4; key Escape; key Escape; tap zoomFountain; wait 2; tap PlateBreak; wait 1; tap note2; tap portalKeyPickUp; drag handle 0 300; wait 3");
         Assert.Equal("camPanel", CameraControls.getCurrentCamera().gameObject.name);
+        Assert.Equal(1, LevelBase120.portalHiddenDoor.current);
         play(host, "key Escape; tap zoomWall; wait 1; tap zoomWallPuzzle; wait 1");
+        placeSymbols(host);
         press(host, "button", 0, 2);
         play(host, "wait 2");
         press(host, "button", 1, 1, 3, 3, 5);
@@ -125,6 +130,8 @@ public class Level120Tests
     public void ASymbolSettingOpensItsWallHintFromTheirStartingTurns(string buttons, int hint)
     {
         Host host = level();
+        takeSymbols(host);
+        play(host, "drag handle 0 300; wait 1");
         placeSymbols(host);
         Assert.Equal(new[] { 0.25f, 0.25f, 0 }, new[] { LevelBase120.symbol1Placed, LevelBase120.symbol2Placed, LevelBase120.symbol3Placed }.Select(s => s.current));
         press(host, "button", numbers(buttons));
