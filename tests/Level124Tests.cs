@@ -1,5 +1,6 @@
 using System;
 using System.Linq;
+using UnityEngine;
 using Xunit;
 
 public class Level124Tests
@@ -60,7 +61,7 @@ public class Level124Tests
     {
         Host host = Setup.start(null, dir =>
         {
-            UnityEngine.StandInHost.SetDataPath(dir);
+            StandInHost.SetDataPath(dir);
             PlayerSave.init();
             PlayerSave.current.startedLevel1 = true;
             PlayerSave.current.levelFinished[110] = PlayerSave.current.levelFinished[114] = 1;
@@ -68,6 +69,8 @@ public class Level124Tests
         });
         host.run("press Play");
         host.wait(1.5f);
+        host.run("press Level6");
+        host.wait(3);
         return host;
     }
 
@@ -77,9 +80,7 @@ public class Level124Tests
     public void PlaysFromTheMenuThroughEveryPuzzleToThePortal()
     {
         Host host = fromMenu();
-        host.run("press Level6");
-        host.wait(3);
-        Assert.Equal("Level124", UnityEngine.StandInHost.sceneName);
+        Assert.Equal("Level124", StandInHost.sceneName);
         run(host, stages[0]);
         Assert.Equal(0.5f, LevelBase124.stairs.current);
         run(host, stages[1]);
@@ -91,7 +92,7 @@ public class Level124Tests
         Assert.Equal(1, LevelBase124.tunnelLift.current);
         Assert.Equal("camLiftPortal", CameraControls.cameraStack[CameraControls.cameraStackLockIndex].reference.gameObject.name);
         run(host, stages[3].Skip(5).ToArray());
-        Assert.Equal("Menu", UnityEngine.StandInHost.sceneName);
+        Assert.Equal("Menu", StandInHost.sceneName);
         Assert.Equal(1, PlayerSave.current.levelFinished[123]);
         Assert.Equal(7, PlayerSave.current.notesCollected[123]);
     }
@@ -150,8 +151,6 @@ public class Level124Tests
     public void LeavingPastTheBoulderAndContinueRestoreTheBoardsTheKeysAndTheStackLock()
     {
         Host host = fromMenu();
-        host.run("press Level6");
-        host.wait(3);
         run(host, stages[0]);
         run(host, stages[1]);
         run(host, "tap zoomA3", "tiles A3 1 3 7 5 9", "key Escape", "tap zoomB3", "moves B3 20", "key Escape", "key Escape", "wait 1");
@@ -159,7 +158,7 @@ public class Level124Tests
         host.run("press Level6");
         host.run("press Continue");
         host.wait(3);
-        Assert.Equal("Level124", UnityEngine.StandInHost.sceneName);
+        Assert.Equal("Level124", StandInHost.sceneName);
         Assert.Equal("camPlateau01", view());
         Assert.Equal(6, CameraControls.cameraStackLockIndex);
         Assert.Equal(0.5f, LevelBase124.stairs.current);
@@ -168,6 +167,6 @@ public class Level124Tests
             "moves B3 21 21 20 12 10 20");
         Assert.True(LevelBase.wasStamped(LevelBase124.A3Door) && LevelBase.wasStamped(LevelBase124.B3door));
         host.run("key Escape");
-        Assert.Equal("Menu", UnityEngine.StandInHost.sceneName);
+        Assert.Equal("Menu", StandInHost.sceneName);
     }
 }
