@@ -28,7 +28,7 @@ public static class ScreenPrinter
     const int STATES = 12;
 
     /// <summary>The level: the current view and the stack, the action camera, the inventory, the open
-    /// quests, the tutorial hints on screen, and the elements whose state moved or that are hidden or stamped (the first few: unstamped ones,
+    /// quests, the tutorial hints on screen, and the elements whose state moved, that are hidden or stamped, or that the level moved off their place (the first few: unstamped ones,
     /// then the latest stamped).</summary>
     static void printLevel(StringBuilder text)
     {
@@ -44,11 +44,15 @@ public static class ScreenPrinter
         var hints = new[] { InGameUI.tutorialDragDown, InGameUI.tutorialDragRight, InGameUI.tutorialPlaceKey, InGameUI.tutorialItem }
             .Where(h => h.gameObject.activeInHierarchy && h.color.a > 0 && h.transform.localScale.x > 0).Select(h => h.gameObject.name);
         if (hints.Any()) text.AppendLine("hints: " + string.Join(", ", hints));
-        var states = CameraControls.elements.Where(e => e.current != 0 || LevelBase.wasStamped(e) || !e.visible)
+        var states = CameraControls.elements.Where(e => e.current != 0 || LevelBase.wasStamped(e) || !e.visible || moved(e))
             .OrderByDescending(e => LevelBase.wasStamped(e) ? e.stamp : float.MaxValue)
-            .Select(e => e.gameObject.name + (e.visible ? " " + e.current.ToString("0.00") : " hidden") + (LevelBase.wasStamped(e) ? " stamped" : "")).ToList();
+            .Select(e => e.gameObject.name + (e.visible ? " " + e.current.ToString("0.00") : " hidden") + (LevelBase.wasStamped(e) ? " stamped" : "") + (moved(e) ? " at " + e.gameObject.transform.localPosition : "")).ToList();
         text.AppendLine("states: " + string.Join(", ", states.Take(STATES)) + (states.Count > STATES ? " (+" + (states.Count - STATES) + " more)" : ""));
     }
+
+    /// <summary>Blank objects start at the origin: one elsewhere was moved by the level (e.g. Level115's
+    /// Traveler, lowered by the wheels).</summary>
+    static bool moved(Element e) { return e.gameObject.transform.localPosition.magnitude > 0; }
 
     static void printUi(Transform t, int depth, StringBuilder text)
     {
