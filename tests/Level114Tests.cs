@@ -1,0 +1,91 @@
+using System.Linq;
+using UnityEngine;
+using Xunit;
+
+public class Level114Tests
+{
+    // The way through, in typed commands; "N*tap X" taps X N times, waiting out each quarter turn.
+    static readonly string[] left = {
+        "tap MagnetPickUp", "tap Entrance", "tap StairsZoom", "tap StairsL1",
+        "2*tap ArrowSet1_0", "tap CircleButton1", "wait 0.7",
+        "tap StairsL2", "tap CircleButton2", "wait 0.7", "tap ArrowSet2_2", "tap CircleButton2", "wait 0.7",
+        "tap StairsL3", "tap ArrowSet3_2", "3*tap ArrowSet3_3", "tap CircleButton3", "wait 0.7",
+        "3*tap ArrowSet3_0", "tap ArrowSet3_1", "2*tap ArrowSet3_2", "tap ArrowSet3_3", "tap CircleButton3", "wait 0.7",
+        "tap keyPickUp" };
+    // A magnet tap that sets a magnet sliding is followed by a wait: taps during a slide are ignored.
+    static readonly string[] right = {
+        "key Escape", "key Escape", "key Escape", "tap StairsR1",
+        "2*tap Magnet1_0", "wait 1.5", "tap Magnet1_0", "tap Magnet1_4", "wait 1.5",
+        "tap StairsR2", "tap Magnet2_3", "tap Magnet2_5", "wait 1.5", "tap Magnet2_0", "tap Magnet2_4", "wait 1.5",
+        "tap Magnet2_3", "wait 1.5", "tap Magnet2_3", "tap Magnet2_5", "tap Magnet2_7", "wait 1.5", "tap Magnet2_3", "wait 1.5",
+        "tap StairsR3", "2*tap Magnet03_1", "wait 1.5", "tap Magnet03_0", "tap Magnet03_2", "wait 1.5",
+        "2*tap Magnet03_1", "wait 1.5", "tap Magnet03_1", "tap Magnet03_5", "wait 1.5", "tap Magnet03_5",
+        "2*tap Magnet03_7", "wait 1.5", "tap portalKeyPickUp", "key Escape", "key Escape", "key Escape" };
+    static readonly string[] grove = {
+        "tap Crossroad", "tap GroveLever", "press item0", "tap MagnetSliderTarget",
+        "drag GroveMagnetHandle -400 0", "drag GroveMagnetHandle 200 0", "wait 0.5",
+        "tap GroveEnter", "tap PickAxePickUp", "key Escape", "key Escape" };
+    static readonly string[] underground = {
+        "tap BigMagnet", "press item2", "tap keyPlacedTarget", "key Escape",
+        "tap Underground", "tap note1", "tap Rock01aZoom", "press item1", "tap Boulder1_0", "tap Boulder1_1",
+        "tap Rock02Zoom", "tap Boulder2_0", "tap Boulder2_1", "2*tap note2RubbleTarget", "tap note2", "press item1",
+        "key Escape", "key Escape", "tap UndergroundPanel",
+        "tap MIconTarget_4", "tap MIconTarget_2", "wait 1.2", "tap MIconTarget_5", "tap MIconTarget_8", "wait 1.2",
+        "tap MIconTarget_7", "tap MIconTarget_8", "wait 1.2",
+        "tap PortalZoom", "press item3", "tap portalKeyTarget", "tap portal", "wait 3" };
+
+    static void play(Host host, params string[] lines)
+    {
+        foreach (string line in lines)
+        {
+            int times = line.Contains('*') ? line[0] - '0' : 1;
+            for (int i = 0; i < times; i++)
+            {
+                host.run(line.Substring(line.IndexOf('*') + 1));
+                if (times > 1) host.wait(0.3f);
+            }
+        }
+    }
+
+    /// <summary>Opens slot 11 from the menu: slots 1 to 10 finished, all levels bought.</summary>
+    static Host fromMenu()
+    {
+        Host host = Setup.start(null, dir =>
+        {
+            StandInHost.SetDataPath(dir);
+            PlayerSave.init();
+            PlayerSave.current.startedLevel1 = true;
+            for (int i = 0; i < 10; i++) PlayerSave.current.levelFinished[Menu.levelMapping[3][i] - 1] = 1;
+            PlayerSave.flush();
+        });
+        UnityEngine.Purchasing.Store.MarkOwnedForTest(Products.ALL_LEVELS);
+        play(host, "press BuyAll", "press Buy", "press Play", "wait 1.5", "press Level11", "wait 3");
+        return host;
+    }
+
+    static Host level()
+    {
+        Host host = Setup.start();
+        host.run("scene Level114");
+        return host;
+    }
+
+    static bool open(string quest) { return LevelBase.openQuests.Contains(quest); }
+
+    [Fact]
+    public void FromTheMenuTheMagnetPuzzlesBouldersGroveAndPortalFinishIt()
+    {
+        Host host = fromMenu();
+        Assert.Equal("Level114", StandInHost.sceneName);
+        play(host, left);
+        Assert.False(open("SolveLeftPuzzleTwo") || open("SolveLeftPuzzleThree-GetKey"));
+        play(host, right);
+        Assert.False(open("SolveRightPuzzleTwo") || open("SolveRightPuzzleThree-GetPortalKey"));
+        play(host, grove);
+        Assert.Equal(new[] { "PlaceKey", "BreakBoulders", "SolveUndergroundMagnetsPuzzle", "PlacePortalKey" }, LevelBase.openQuests);
+        play(host, underground);
+        Assert.Equal("Menu", StandInHost.sceneName);
+        Assert.Equal(1, PlayerSave.current.levelFinished[113]);
+        Assert.Equal(3, PlayerSave.current.notesCollected[113]);
+    }
+}
