@@ -1103,26 +1103,26 @@ public class Level114 : LevelBase114
                         stampNow(magnetPuzzleOne.swap1, -10.0f);
 						magnetPuzzleOne.swap1 = null;
 					}
-				} else if (magnetPuzzleTwo.types[i] == MagnetPuzzleTypes.Grid) {
-					if (magnetPuzzleTwo.swap1 != null && magnetPuzzleTwo.swap2 == null) {
-						magnetPuzzleTwo.swap2 = magnetPuzzleTwo.elements [i];
-						magnetPuzzleTwo.swapDestPos1 = magnetPuzzleTwo.swap2.gameObject.transform.position;
-						stampNow (magnetPuzzleTwo.swap1, -10.0f);
-						int firstIndex = Array.IndexOf (magnetPuzzleTwo.elements, magnetPuzzleTwo.swap1);
-						int storeCurrent = magnetPuzzleTwo.current [i];
-						magnetPuzzleTwo.current [i] = magnetPuzzleTwo.current [firstIndex];
-						magnetPuzzleTwo.current [firstIndex] = storeCurrent;
-						magnetPuzzleTwo.swapTime = 0.0f;
+				} else if (magnetPuzzleOne.types[i] == MagnetPuzzleTypes.Grid) {
+					if (magnetPuzzleOne.swap1 != null && magnetPuzzleOne.swap2 == null) {
+						magnetPuzzleOne.swap2 = magnetPuzzleOne.elements [i];
+						magnetPuzzleOne.swapDestPos1 = magnetPuzzleOne.swap2.gameObject.transform.position;
+						stampNow (magnetPuzzleOne.swap1, -10.0f);
+						int firstIndex = Array.IndexOf (magnetPuzzleOne.elements, magnetPuzzleOne.swap1);
+						int storeCurrent = magnetPuzzleOne.current [i];
+						magnetPuzzleOne.current [i] = magnetPuzzleOne.current [firstIndex];
+						magnetPuzzleOne.current [firstIndex] = storeCurrent;
+						magnetPuzzleOne.swapTime = 0.0f;
 					}
-				} else if (magnetPuzzleTwo.types[i] == MagnetPuzzleTypes.Blocker) {
-					if (magnetPuzzleTwo.swap1 == null) {
-						magnetPuzzleTwo.swap1 = magnetPuzzleTwo.elements [i];
-						magnetPuzzleTwo.swapDestPos2 = magnetPuzzleTwo.swap1.gameObject.transform.position;
-						magnetPuzzleTwo.clickCamera = CameraControls.getCurrentCamera ();
-						stampNow(magnetPuzzleTwo.swap1, 10.0f);
-					} else if (magnetPuzzleTwo.swap1 == magnetPuzzleTwo.elements [i] && magnetPuzzleTwo.swap2 == null) {
-						stampNow(magnetPuzzleTwo.swap1, -10.0f);
-						magnetPuzzleTwo.swap1 = null;	
+				} else if (magnetPuzzleOne.types[i] == MagnetPuzzleTypes.Blocker) {
+					if (magnetPuzzleOne.swap1 == null) {
+						magnetPuzzleOne.swap1 = magnetPuzzleOne.elements [i];
+						magnetPuzzleOne.swapDestPos2 = magnetPuzzleOne.swap1.gameObject.transform.position;
+						magnetPuzzleOne.clickCamera = CameraControls.getCurrentCamera ();
+						stampNow(magnetPuzzleOne.swap1, 10.0f);
+					} else if (magnetPuzzleOne.swap1 == magnetPuzzleOne.elements [i] && magnetPuzzleOne.swap2 == null) {
+						stampNow(magnetPuzzleOne.swap1, -10.0f);
+						magnetPuzzleOne.swap1 = null;	
 					}
 				}
 			}

@@ -88,4 +88,76 @@ public class Level114Tests
         Assert.Equal(1, PlayerSave.current.levelFinished[113]);
         Assert.Equal(3, PlayerSave.current.notesCollected[113]);
     }
+
+    [Fact]
+    public void AWrongSweepLeavesTheWallShutAndTheResetRestoresTheStartLayout()
+    {
+        Host host = level();
+        play(host, "tap CircleButton1", "wait 0.7", "2*tap ArrowSet1_0", "tap CircleButton1", "wait 0.7");
+        Assert.False(LevelBase.wasStamped(LevelBase114.PuzzleWallL_1));
+        play(host, "tap CubeButton1", "wait 2.5", "tap CircleButton1", "wait 0.7");
+        Assert.True(LevelBase.wasStamped(LevelBase114.PuzzleWallL_1));
+        Assert.True(LevelBase114.StairsL2.usable);
+    }
+
+    [Fact]
+    public void TheGroveGateOpensOnlyByTheSmallMagnetPlacedWhileTheHandleRests()
+    {
+        Host host = level();
+        play(host, "tap MagnetPickUp", "drag GroveMagnetHandle -400 0", "drag GroveMagnetHandle 200 0", "wait 1");
+        Assert.False(LevelBase114.GroveEnter.usable);
+        play(host, "drag GroveMagnetHandle -400 0", "press item0", "tap MagnetSliderTarget");
+        Assert.False(LevelBase114.MagnetPlaced.visible);
+        play(host, "drag GroveMagnetHandle 400 0", "tap MagnetSliderTarget", "drag GroveMagnetHandle -400 0");
+        Assert.False(LevelBase114.GroveEnter.usable);
+        play(host, "drag GroveMagnetHandle 200 0");
+        Assert.True(LevelBase114.GroveEnter.usable);
+        Assert.False(open("PlaceSmallMagnet"));
+    }
+
+    [Fact]
+    public void BigMagnetsSwapFromTheirOwnSlotsIntoSlotsFreedOfBoulders()
+    {
+        Host host = level();
+        play(host, "tap UndergroundPanel", "tap MIconTarget_2", "tap MIconTarget_4", "tap MIconTarget_2", "wait 0.5");
+        Assert.Equal(1, LevelBase114.MagnetIcon_H.current);
+        play(host, "key Escape", "wait 0.5");
+        Assert.Equal(0, LevelBase114.MagnetIcon_H.current);
+        play(host, "tap PickAxePickUp", "press item1", "tap Boulder1_0", "tap Boulder1_1", "tap Boulder2_0");
+        Assert.True(open("BreakBoulders"));
+        play(host, "tap Boulder2_1");
+        Assert.False(open("BreakBoulders"));
+        play(host, "press item1", "tap UndergroundPanel", "tap MIconTarget_4", "tap MIconTarget_2", "wait 1.2",
+            "tap MIconTarget_5", "tap MIconTarget_8", "wait 1.2");
+        Assert.False(LevelBase114.PortalZoom.visible);
+        play(host, "tap MIconTarget_7", "tap MIconTarget_8", "wait 1.2");
+        Assert.True(LevelBase114.PortalZoom.visible);
+    }
+
+    [Fact]
+    public void ASelectedBlockerIsSwappedOnlyWithACellOfItsOwnBoard()
+    {
+        Host host = level();
+        // The selection shows in the blocker's highlight stamp: +10 selected, -10 released.
+        play(host, "tap Magnet2_0", "tap Magnet1_1");
+        Assert.Equal(10, LevelBase114.Magnet2_0.direction);
+        play(host, "tap Magnet2_4");
+        Assert.Equal(-10, LevelBase114.Magnet2_0.direction);
+    }
+
+    [Theory]
+    [InlineData("Continue", true)]
+    [InlineData("StartOver", false)]
+    public void LeavingMidPuzzleContinueRestoresItAndStartOverBeginsAfresh(string choice, bool kept)
+    {
+        Host host = fromMenu();
+        play(host, left.Take(10).ToArray());
+        play(host, "key Escape", "key Escape", "key Escape", "key Escape", "key Escape", "wait 1");
+        Assert.Equal("Menu", StandInHost.sceneName);
+        play(host, "press Level11", "press " + choice, "wait 3", "tap ArrowSet2_2", "tap CircleButton2", "wait 0.7");
+        Assert.Equal("Level114", StandInHost.sceneName);
+        Assert.Equal(kept, !open("SolveLeftPuzzleTwo"));
+        Assert.Equal(kept, CameraControls.inventory[0] != null);
+        Assert.Equal(kept ? 10 : 13, LevelBase.openQuests.Count);
+    }
 }
