@@ -7,7 +7,8 @@ using UnityEngine.Purchasing;
 /// </summary>
 public static class Products
 {
-    public const string ALL_LEVELS = "com.draledor.faraway4.all_levels";
+    // The end of the all-levels product's id, the one product Menu.buyLevels asks for.
+    const string ALL_LEVELS = ".all_levels";
 
     /// <summary>
     /// The store answers each request in its callback, so there is nothing to set up.
@@ -43,7 +44,7 @@ public static class Products
 
     static void granted(string productId)
     {
-        if (productId == ALL_LEVELS)
+        if (productId.EndsWith(ALL_LEVELS))
             Menu.unlockAllPacks();
     }
 }

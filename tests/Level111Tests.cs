@@ -4,12 +4,6 @@ using Xunit;
 
 public class Level111Tests
 {
-    static Host level()
-    {
-        Host host = Setup.start();
-        host.run("scene Level111");
-        return host;
-    }
 
     /// <summary>The first Play from the menu leads into level 111.</summary>
     static Host fromTheMenu()
@@ -18,12 +12,6 @@ public class Level111Tests
         host.run("press Play");
         host.wait(3);
         return host;
-    }
-
-    static void run(Host host, params string[] lines)
-    {
-        foreach (string line in lines)
-            host.run(line);
     }
 
     static void pressButtons(Host host, string buttons)
@@ -36,7 +24,7 @@ public class Level111Tests
     /// <summary>Door, handle and disc, then the portal key taken.</summary>
     static void openTheWayAndTakeTheKey(Host host)
     {
-        run(host, "tap zoomDoor1", "drag handleDoor 0 -150", "tap zoomPuzzle1", "drag handle -150 0", "wait 1",
+        Setup.run(host, "tap zoomDoor1", "drag handleDoor 0 -150", "tap zoomPuzzle1", "drag handle -150 0", "wait 1",
             "drag disc -300 0", "wait 2", "tap zoomPortal", "tap portalKeyPickUp");
     }
 
@@ -46,10 +34,10 @@ public class Level111Tests
         Host host = fromTheMenu();
         Assert.Equal("Level111", StandInHost.sceneName);
         openTheWayAndTakeTheKey(host);
-        run(host, "tap zoomPuzzle2", "tap zoomPuzzle2R");
+        Setup.run(host, "tap zoomPuzzle2", "tap zoomPuzzle2R");
         pressButtons(host, "00 01 02 09 10 11");
         pressButtons(host, "03 05 06 08");
-        run(host, "tap note3", "tap zoomDoor2", "press item0", "tap portalKeyTarget");
+        Setup.run(host, "tap note3", "tap zoomDoor2", "press item0", "tap portalKeyTarget");
         Assert.Empty(LevelBase.openQuests);
         host.run("tap portal");
         host.wait(3);
@@ -66,7 +54,7 @@ public class Level111Tests
     [InlineData("04 07", false, true)]
     public void TheButtonsOpenThePortalDoorOrTheNoteDoorOnTheirPatternOrItsMirror(string buttons, bool portalDoor, bool noteDoor)
     {
-        Host host = level();
+        Host host = Setup.level(111);
         pressButtons(host, buttons);
         Assert.Equal(portalDoor, LevelBase.wasStamped(LevelBase111.portalDoor));
         Assert.Equal(portalDoor, LevelBase111.zoomDoor2.usable);
@@ -80,8 +68,8 @@ public class Level111Tests
     [InlineData(false, -300, false)]
     public void TheBridgeRisesOnceThePulledHandleFreesTheDiscAndItSettlesAtZeroOrHalf(bool pull, float dx, bool rises)
     {
-        Host host = level();
-        if (pull) run(host, "drag handle -150 0", "wait 1");
+        Host host = Setup.level(111);
+        if (pull) Setup.run(host, "drag handle -150 0", "wait 1");
         host.run("drag disc " + dx + " 0");
         host.wait(2);
         Assert.Equal(rises, LevelBase.wasStamped(LevelBase111.Bridge));
@@ -93,7 +81,7 @@ public class Level111Tests
     [InlineData(-150, true)]
     public void TheDoorOpensWhenDraggedDownFarEnough(float dy, bool opens)
     {
-        Host host = level();
+        Host host = Setup.level(111);
         host.run("drag handleDoor 0 " + dy);
         Assert.Equal(opens, !LevelBase.openQuests.Contains("OpenDoor"));
         Assert.Equal(opens, LevelBase111.zoomPuzzle1.usable);
@@ -102,12 +90,12 @@ public class Level111Tests
     [Fact]
     public void ThePortalOpensOnlyWithTheKeySelectedOnItsTarget()
     {
-        Host host = level();
-        run(host, "tap portal", "tap portalKeyPickUp", "tap portalKeyTarget");
+        Host host = Setup.level(111);
+        Setup.run(host, "tap portal", "tap portalKeyPickUp", "tap portalKeyTarget");
         Assert.Equal("Level111", StandInHost.sceneName);
         Assert.NotNull(CameraControls.inventory[0]);
         Assert.False(LevelBase111.portal.usable);
-        run(host, "press item0", "tap portalKeyTarget");
+        Setup.run(host, "press item0", "tap portalKeyTarget");
         Assert.Null(CameraControls.inventory[0]);
         Assert.True(LevelBase111.portal.usable && LevelBase111.portalKeyPlaced.visible);
     }
@@ -117,16 +105,16 @@ public class Level111Tests
     [Fact]
     public void TheTutorialHintsShowOnTheirViewUntilTheStepIsDone()
     {
-        Host host = level();
+        Host host = Setup.level(111);
         host.run("tap zoomDoor1");
         Assert.True(alpha(InGameUI.tutorialDragDown) > 0);
-        run(host, "drag handleDoor 0 -150", "tap zoomPuzzle1", "wait 2");
+        Setup.run(host, "drag handleDoor 0 -150", "tap zoomPuzzle1", "wait 2");
         Assert.Equal(0, alpha(InGameUI.tutorialDragDown));
         Assert.True(alpha(InGameUI.tutorialDragRight) > 0);
-        run(host, "drag handle -150 0", "tap zoomPortal", "wait 2", "tap portalKeyPickUp", "wait 0.5");
+        Setup.run(host, "drag handle -150 0", "tap zoomPortal", "wait 2", "tap portalKeyPickUp", "wait 0.5");
         Assert.Equal(0, alpha(InGameUI.tutorialDragRight));
         Assert.True(alpha(InGameUI.tutorialItem) > 0);
-        run(host, "press item0", "wait 0.5");
+        Setup.run(host, "press item0", "wait 0.5");
         Assert.Equal(0, alpha(InGameUI.tutorialItem));
         Assert.True(alpha(InGameUI.tutorialPlaceKey) > 0);
     }
@@ -138,7 +126,7 @@ public class Level111Tests
     {
         Host host = fromTheMenu();
         openTheWayAndTakeTheKey(host);
-        run(host, "key Escape", "key Escape", "key Escape", "key Escape", "wait 2", "press Level1", "press " + choice, "wait 3");
+        Setup.run(host, "key Escape", "key Escape", "key Escape", "key Escape", "wait 2", "press Level1", "press " + choice, "wait 3");
         Assert.Equal("Level111", StandInHost.sceneName);
         Assert.Equal(restored, CameraControls.inventory[0] != null);
         Assert.Equal(restored, LevelBase.wasStamped(LevelBase111.Bridge));

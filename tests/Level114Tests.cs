@@ -48,34 +48,13 @@ public class Level114Tests
     }
 
     /// <summary>Opens slot 11 from the menu: slots 1 to 10 finished, all levels bought.</summary>
-    static Host fromMenu()
-    {
-        Host host = Setup.start(null, dir =>
-        {
-            StandInHost.SetDataPath(dir);
-            PlayerSave.init();
-            PlayerSave.current.startedLevel1 = true;
-            for (int i = 0; i < 10; i++) PlayerSave.current.levelFinished[Menu.levelMapping[3][i] - 1] = 1;
-            PlayerSave.flush();
-        });
-        UnityEngine.Purchasing.Store.MarkOwnedForTest(Products.ALL_LEVELS);
-        play(host, "press BuyAll", "press Buy", "press Play", "wait 1.5", "press Level11", "wait 3");
-        return host;
-    }
-
-    static Host level()
-    {
-        Host host = Setup.start();
-        host.run("scene Level114");
-        return host;
-    }
 
     static bool open(string quest) { return LevelBase.openQuests.Contains(quest); }
 
     [Fact]
     public void FromTheMenuTheMagnetPuzzlesBouldersGroveAndPortalFinishIt()
     {
-        Host host = fromMenu();
+        Host host = Setup.fromMenu(11);
         Assert.Equal("Level114", StandInHost.sceneName);
         play(host, left);
         Assert.False(open("SolveLeftPuzzleTwo") || open("SolveLeftPuzzleThree-GetKey"));
@@ -92,7 +71,7 @@ public class Level114Tests
     [Fact]
     public void AWrongSweepLeavesTheWallShutAndTheResetRestoresTheStartLayout()
     {
-        Host host = level();
+        Host host = Setup.level(114);
         play(host, "tap CircleButton1", "wait 0.7", "2*tap ArrowSet1_0", "tap CircleButton1", "wait 0.7");
         Assert.False(LevelBase.wasStamped(LevelBase114.PuzzleWallL_1));
         play(host, "tap CubeButton1", "wait 2.5", "tap CircleButton1", "wait 0.7");
@@ -103,7 +82,7 @@ public class Level114Tests
     [Fact]
     public void TheGroveGateOpensOnlyByTheSmallMagnetPlacedWhileTheHandleRests()
     {
-        Host host = level();
+        Host host = Setup.level(114);
         play(host, "tap MagnetPickUp", "drag GroveMagnetHandle -400 0", "drag GroveMagnetHandle 200 0", "wait 1");
         Assert.False(LevelBase114.GroveEnter.usable);
         play(host, "drag GroveMagnetHandle -400 0", "press item0", "tap MagnetSliderTarget");
@@ -118,7 +97,7 @@ public class Level114Tests
     [Fact]
     public void BigMagnetsSwapFromTheirOwnSlotsIntoSlotsFreedOfBoulders()
     {
-        Host host = level();
+        Host host = Setup.level(114);
         play(host, "tap UndergroundPanel", "tap MIconTarget_2", "tap MIconTarget_4", "tap MIconTarget_2", "wait 0.5");
         Assert.Equal(1, LevelBase114.MagnetIcon_H.current);
         play(host, "key Escape", "wait 0.5");
@@ -137,7 +116,7 @@ public class Level114Tests
     [Fact]
     public void ASelectedBlockerIsSwappedOnlyWithACellOfItsOwnBoard()
     {
-        Host host = level();
+        Host host = Setup.level(114);
         // The selection shows in the blocker's highlight stamp: +10 selected, -10 released.
         play(host, "tap Magnet2_0", "tap Magnet1_1");
         Assert.Equal(10, LevelBase114.Magnet2_0.direction);
@@ -150,7 +129,7 @@ public class Level114Tests
     [InlineData("StartOver", false)]
     public void LeavingMidPuzzleContinueRestoresItAndStartOverBeginsAfresh(string choice, bool kept)
     {
-        Host host = fromMenu();
+        Host host = Setup.fromMenu(11);
         play(host, left.Take(10).ToArray());
         play(host, "key Escape", "key Escape", "key Escape", "key Escape", "key Escape", "wait 1");
         Assert.Equal("Menu", StandInHost.sceneName);

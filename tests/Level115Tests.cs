@@ -21,26 +21,6 @@ public class Level115Tests
         "tap note3Target", "wait 1.5", "tap note3", "key Escape", "key Escape", "tap zoomPortal", "press item2", "tap portalKeyTarget", "tap portal", "wait 3" };
 
     /// <summary>The game with slots 1 to 4 finished, in level 115 opened from slot 5 of the selector.</summary>
-    static Host fromMenu()
-    {
-        Host host = Setup.start(null, dir =>
-        {
-            StandInHost.SetDataPath(dir);
-            PlayerSave.init();
-            foreach (int id in Menu.levelMapping[3].Take(4)) PlayerSave.current.levelFinished[id - 1] = 1;
-            PlayerSave.flush();
-        });
-        play(host, "press Play", "wait 1.5", "press Level5", "wait 3");
-        Assert.Equal("Level115", StandInHost.sceneName);
-        return host;
-    }
-
-    static Host level()
-    {
-        Host host = Setup.start();
-        host.run("scene Level115");
-        return host;
-    }
 
     static void play(Host host, params string[][] stages)
     {
@@ -54,7 +34,7 @@ public class Level115Tests
     [Fact]
     public void PlaysFromSlotFiveThroughTheTemplesToThePortal()
     {
-        Host host = fromMenu();
+        Host host = Setup.fromMenu(5);
         play(host, firstDoor, templeC);
         Assert.Same(LevelBase115.templeBshieldPickUp, CameraControls.inventory[0]);
         play(host, shieldPlaced, templeB, rope);
@@ -77,7 +57,7 @@ public class Level115Tests
     [InlineData(true, 4, false, false)]
     public void ShieldStepsFreeTheRightSpears(bool templeB, int step, bool leftFree, bool rightFree)
     {
-        Host host = level();
+        Host host = Setup.level(115);
         play(host, firstDoor);
         string[] spears = { "drag templeCSpearLTarget -60 60", "drag templeCSpearRTarget 60 60" };
         string shield = "templeCshield";
@@ -99,7 +79,7 @@ public class Level115Tests
     [Fact]
     public void TheHandlesMoveTogetherAndOnlyBothOnAQuarterTurnOpenTheWheels()
     {
-        Host host = level();
+        Host host = Setup.level(115);
         play(host, firstDoor, templeC, shieldPlaced, templeB.Take(9).ToArray());
         play(host, "drag handle00 0 -100", "wait 1");
         Assert.Equal(new[] { 1f, 0.75f }, new[] { LevelBase115.handle00.current, LevelBase115.handle01.current });
@@ -112,7 +92,7 @@ public class Level115Tests
     [Fact]
     public void TheWheelsMustAlternateToLowerTheTravelerAndOpenTheSwordStand()
     {
-        Host host = level();
+        Host host = Setup.level(115);
         play(host, firstDoor, templeC, shieldPlaced, templeB.Take(15).ToArray());
         play(host, "drag Wheel1 -100 0", "drag Wheel2 0 -100", "wait 1");
         Assert.Equal(Vector3.zero, LevelBase115.Traveler.gameObject.transform.position);
@@ -124,7 +104,7 @@ public class Level115Tests
     [Fact]
     public void LeavingWhileTheRopeFallsContinuesWithTheKeyReleasedAndStartOverBeginsAfresh()
     {
-        Host host = fromMenu();
+        Host host = Setup.fromMenu(5);
         play(host, firstDoor, templeC, shieldPlaced, templeB, rope);
         play(host, back, back.Take(2).ToArray());
         Assert.Equal("Menu", StandInHost.sceneName);

@@ -7,28 +7,6 @@ public class Level120Tests
     static readonly int[] P1 = { 4, 2, 1, 3, 5, 4, 1, 5 }, P2 = { 2, 1, 7, 3, 4, 8, 3, 5, 6, 2, 3 }, P3 = { 1, 3, 2, 5, 4, 1, 2 };
 
     /// <summary>Slot 7 from the menu: slot 6 (level 124) finished and all levels bought there.</summary>
-    static Host fromMenu()
-    {
-        Host host = Setup.start(null, dir =>
-        {
-            UnityEngine.StandInHost.SetDataPath(dir);
-            PlayerSave.init();
-            PlayerSave.current.startedLevel1 = true;
-            PlayerSave.current.levelFinished[123] = 1;
-            PlayerSave.flush();
-        });
-        UnityEngine.Purchasing.Store.MarkOwnedForTest(Products.ALL_LEVELS);
-        play(host, "press BuyAll; press Buy; press Play; wait 1.5; press Level7; wait 4");
-        Assert.Equal("Level120", UnityEngine.StandInHost.sceneName);
-        return host;
-    }
-
-    static Host level()
-    {
-        Host host = Setup.start();
-        play(host, "scene Level120; wait 1.5");
-        return host;
-    }
 
     static void play(Host host, string lines)
     {
@@ -59,7 +37,7 @@ public class Level120Tests
     [Fact]
     public void PlaysFromTheMenuThroughTheSymbolsKeysButtonsAndPortalToItsFinish()
     {
-        Host host = fromMenu();
+        Host host = Setup.fromMenu(7);
         play(host, "tap zoomBuilding; wait 2; tap zoomBuildingL; wait 1");
         press(host, "p1Button", P1);
         play(host, "tap p1Button5; tap p1Button5; tap p1Button5; tap p1Button5; tap note3; tap key1PickUp; key Escape; tap zoomBuildingR; wait 1");
@@ -91,7 +69,7 @@ public class Level120Tests
     [InlineData("4 2 4")]
     public void AButtonPairWithoutAnUndrawnLineClearsTheBoard(string buttons)
     {
-        Host host = level();
+        Host host = Setup.level(120);
         press(host, "p1Button", numbers(buttons));
         play(host, "wait 0.5");
         Assert.All(LevelBase120.p1lineList.Concat(LevelBase120.p1ButtonList), e => Assert.Equal(0, e.current));
@@ -105,7 +83,7 @@ public class Level120Tests
     [InlineData("5 5 1 5 5 5", false)]
     public void FivePressesInARowOnTheFifthButtonOpenTheNoteDoor(string buttons, bool opens)
     {
-        Host host = level();
+        Host host = Setup.level(120);
         foreach (int b in numbers(buttons))
             host.run("tap p1Button" + b);
         Assert.Equal(opens, LevelBase120.note3.usable);
@@ -116,7 +94,7 @@ public class Level120Tests
     [InlineData(300, true)]
     public void OnlyAFullPullOfTheLeverOpensTheSymbolSocket(int pull, bool opens)
     {
-        Host host = level();
+        Host host = Setup.level(120);
         play(host, "drag handle 0 " + pull + "; wait 1.5");
         Assert.Equal(opens ? 1 : 0, LevelBase120.handle.current);
         Assert.Equal(opens, LevelBase120.symbolTarget.usable);
@@ -129,7 +107,7 @@ public class Level120Tests
     [InlineData("0 5", -1)]
     public void ASymbolSettingOpensItsWallHintFromTheirStartingTurns(string buttons, int hint)
     {
-        Host host = level();
+        Host host = Setup.level(120);
         takeSymbols(host);
         play(host, "drag handle 0 300; wait 1");
         placeSymbols(host);
@@ -142,7 +120,7 @@ public class Level120Tests
     [Fact]
     public void LeavingMidLevelAndContinuingRestoresIt()
     {
-        Host host = fromMenu();
+        Host host = Setup.fromMenu(7);
         play(host, "tap zoomLeft; wait 1; tap symbol1PickUp");
         press(host, "p3Button", 1, 3);
         play(host, "key Escape; key Escape; wait 1; press Level7; press Continue; wait 3");

@@ -50,36 +50,12 @@ public class Level124Tests
         }
     }
 
-    static Host level()
-    {
-        Host host = Setup.start();
-        host.run("scene Level124");
-        return host;
-    }
-
-    static Host fromMenu()
-    {
-        Host host = Setup.start(null, dir =>
-        {
-            StandInHost.SetDataPath(dir);
-            PlayerSave.init();
-            PlayerSave.current.startedLevel1 = true;
-            PlayerSave.current.levelFinished[110] = PlayerSave.current.levelFinished[114] = 1;
-            PlayerSave.flush();
-        });
-        host.run("press Play");
-        host.wait(1.5f);
-        host.run("press Level6");
-        host.wait(3);
-        return host;
-    }
-
     static string view() { return CameraControls.getCurrentCamera().gameObject.name; }
 
     [Fact]
     public void PlaysFromTheMenuThroughEveryPuzzleToThePortal()
     {
-        Host host = fromMenu();
+        Host host = Setup.fromMenu(6);
         Assert.Equal("Level124", StandInHost.sceneName);
         run(host, stages[0]);
         Assert.Equal(0.5f, LevelBase124.stairs.current);
@@ -104,7 +80,7 @@ public class Level124Tests
     [InlineData("A4", "1 2 3 11 7 10 5 13 9 6 17 12 22 20 21 15 19 16 18 14 4", false)]
     public void APathBoardOpensOnlyWhenEveryPathIsTracedWithoutAWrongTile(string board, string clicks, bool opens)
     {
-        Host host = level();
+        Host host = Setup.level(124);
         foreach (string part in clicks.Split(" w "))
             run(host, "tiles " + board + " " + part);
         Assert.Equal(opens, LevelBase.wasStamped((Element)typeof(LevelBase124).GetField(board + "Door").GetValue(null)));
@@ -115,7 +91,7 @@ public class Level124Tests
     [InlineData("B2", "20 21 20 10")]
     public void AHanoiDoorStaysShutWhileTheDiscsAreSplitOrTheirRodsAreMissing(string board, string moves)
     {
-        Host host = level();
+        Host host = Setup.level(124);
         run(host, "moves " + board + " " + moves, "wait 1");
         Assert.False(LevelBase.wasStamped(board == "B1" ? LevelBase124.B1door : LevelBase124.doorTriM));
     }
@@ -125,7 +101,7 @@ public class Level124Tests
     [InlineData("20 21 21 21 02 20 01 10 02 20")]
     public void Note3StaysLockedWithoutFourUnbrokenMovesOfDisc2BetweenTheOuterRods(string moves)
     {
-        Host host = level();
+        Host host = Setup.level(124);
         run(host, "tiles A3 1 3 7 5 9 8 16 17 11 10 2 14 15", "tap B3rod0Pickup", "press item4", "tap B3target1",
             "moves B3 " + moves, "wait 1");
         Assert.False(LevelBase124.note3.usable);
@@ -137,7 +113,7 @@ public class Level124Tests
     [InlineData("00 01", 1, false, true)]
     public void TheStairsLeverGoesOnlyAsFarAsThePlacedKeysAllow(string slots, float stairs, bool plateau, bool portalKey)
     {
-        Host host = level();
+        Host host = Setup.level(124);
         run(host, "tiles A1 1 4 7 8", "tap keyPickup00", "tiles A4 1 2 3 11 7 10 5 13 9 6 17 12 22 20 21 15 19 16 18 14 4 8", "tap keyPickup01");
         foreach (string slot in slots.Split(' ', StringSplitOptions.RemoveEmptyEntries))
             run(host, "press item" + (CameraControls.inventory[0] != null ? 0 : 1), "tap keyTarget" + slot);
@@ -150,7 +126,7 @@ public class Level124Tests
     [Fact]
     public void LeavingPastTheBoulderAndContinueRestoreTheBoardsTheKeysAndTheStackLock()
     {
-        Host host = fromMenu();
+        Host host = Setup.fromMenu(6);
         run(host, stages[0]);
         run(host, stages[1]);
         run(host, "tap zoomA3", "tiles A3 1 3 7 5 9", "key Escape", "tap zoomB3", "moves B3 20", "key Escape", "key Escape", "wait 1");

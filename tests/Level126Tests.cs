@@ -10,20 +10,7 @@ public class Level126Tests
     const string ROCKET1 = "GGRGGRGG", ROCKET2 = "RRRGRGGRG", ROCKET3 = "RRRGGRG";
     const string RIGHT_PATH = "65 84 R R 84", LEFT_PATH = "74 R 74 84 R 85 35 R 35", HIDDEN_ROOM = "35 L 35 R 65 R R 65", UP_PATH = "L 65 51";
 
-    static Host level()
-    {
-        Host host = Setup.start();
-        host.run("scene Level126");
-        return host;
-    }
-
     static string view() { return CameraControls.getCurrentCamera().gameObject.name; }
-
-    static void run(Host host, params string[] lines)
-    {
-        foreach (string line in lines)
-            host.run(line);
-    }
 
     static void tap(Host host, string name, float wait = 0)
     {
@@ -71,7 +58,7 @@ public class Level126Tests
         tap(host, "DoorKeyPickUp");
         back(host, 1);
         tap(host, "PuzzleDoorZoom", 3);
-        run(host, "press item0", "tap DoorKeyTarget");
+        Setup.run(host, "press item0", "tap DoorKeyTarget");
         for (int i = 0; i < 8; i++) host.run("drag DoorSwitch_" + i + " 0 " + (i < 4 ? 300 : -300));
         host.wait(1);
     }
@@ -118,40 +105,23 @@ public class Level126Tests
     }
 
     /// <summary>Slot 13 opens once slot 12 (level 122) is finished and the game is bought.</summary>
-    static Host fromTheMenu()
-    {
-        Host host = Setup.start(null, dir =>
-        {
-            StandInHost.SetDataPath(dir);
-            PlayerSave.init();
-            PlayerSave.current.startedLevel1 = true;
-            PlayerSave.current.levelFinished[121] = 1;
-            PlayerSave.flush();
-        });
-        UnityEngine.Purchasing.Store.MarkOwnedForTest(Products.ALL_LEVELS);
-        run(host, "press BuyAll", "press Buy", "press Play", "wait 1.5");
-        for (int i = 0; i < 4; i++) run(host, "drag LevelPages -400 0", "wait 1");
-        run(host, "press Level13", "wait 3");
-        Assert.Equal("Level126", StandInHost.sceneName);
-        return host;
-    }
 
     [Fact]
     public void PlaysFromTheMenuToItsFinish()
     {
-        Host host = fromTheMenu();
+        Host host = Setup.fromMenu(13);
         openTheDoor(host);
         toTheLibraryPanel(host);
         plates(host, RIGHT_PATH);
         walkThePlates(host);
         Assert.Equal("camGardenB1", view());
         rightGarden(host);
-        run(host, "press item1", "tap LibraryPlate_0");
+        Setup.run(host, "press item1", "tap LibraryPlate_0");
         plates(host, LEFT_PATH);
         walkThePlates(host);
         Assert.Equal("camGardenA", view());
         leftGarden(host);
-        run(host, "press item2", "tap LibraryPlate_0");
+        Setup.run(host, "press item2", "tap LibraryPlate_0");
         plates(host, HIDDEN_ROOM);
         walkThePlates(host);
         Assert.Equal("camHiddenRoom", view());
@@ -165,14 +135,14 @@ public class Level126Tests
         tap(host, "PuzzleCZoom", 3);
         tap(host, "PieceZoom", 1);
         turnRings(host, 1, 3, 4, 6);
-        run(host, "press item3", "tap PuzzlePieceTarget");
+        Setup.run(host, "press item3", "tap PuzzlePieceTarget");
         turnRings(host, 5, 7);
         tap(host, "portalKeyPickUp");
         back(host, 5);
         tap(host, "PortalZoom", 2);
         tap(host, "portal", 1);
         Assert.Equal("Level126", StandInHost.sceneName);
-        run(host, "press item4", "tap portalKeyTarget");
+        Setup.run(host, "press item4", "tap portalKeyTarget");
         Assert.Empty(LevelBase.openQuests);
         tap(host, "portal", 3);
 
@@ -184,7 +154,7 @@ public class Level126Tests
     [Fact]
     public void LeavingMidLevelAndContinueRestoreIt()
     {
-        Host host = fromTheMenu();
+        Host host = Setup.fromMenu(13);
         openTheDoor(host);
         toTheLibraryPanel(host);
         plates(host, RIGHT_PATH);
@@ -193,7 +163,7 @@ public class Level126Tests
         back(host, 6);
         Assert.Equal("Menu", StandInHost.sceneName);
         host.wait(1);
-        run(host, "press Level13", "press Continue", "wait 3");
+        Setup.run(host, "press Level13", "press Continue", "wait 3");
         Assert.Equal("Level126", StandInHost.sceneName);
         Assert.NotNull(CameraControls.inventory[3]);
         Assert.True(LevelBase126.MainHallZoom.usable);
@@ -208,10 +178,10 @@ public class Level126Tests
     [Fact]
     public void SwitchesPastTheirAnswerKeepTheKeyOutAndThePlacedKeyCapsThem()
     {
-        Host host = level();
-        run(host, "tap DoorKeyPickUp", "drag DoorSwitch_2 0 300", "press item0", "tap DoorKeyTarget");
+        Host host = Setup.level(126);
+        Setup.run(host, "tap DoorKeyPickUp", "drag DoorSwitch_2 0 300", "press item0", "tap DoorKeyTarget");
         Assert.False(LevelBase126.DoorKeyPlaced.visible);
-        run(host, "drag DoorSwitch_2 0 -300", "tap DoorKeyTarget", "drag DoorSwitch_0 0 300");
+        Setup.run(host, "drag DoorSwitch_2 0 -300", "tap DoorKeyTarget", "drag DoorSwitch_0 0 300");
         Assert.True(LevelBase126.DoorKeyPlaced.visible);
         Assert.Equal(0.5f, LevelBase126.DoorSwitch_List[0].current);
         Assert.False(LevelBase126.MainHallZoom.usable);
@@ -222,7 +192,7 @@ public class Level126Tests
     [InlineData("A1", "GGRRGG", "X" + ROCKET1, "GoButtonA2")]
     public void AWrongRunLeavesTheNextBoardLockedUntilResetAndSolved(string name, string wrong, string solution, string next)
     {
-        Host host = level();
+        Host host = Setup.level(126);
         Element nextButton = CameraControls.elements.First(e => e.gameObject.name == next);
         board(host, name, wrong);
         Assert.False(nextButton.usable);
@@ -236,7 +206,7 @@ public class Level126Tests
     [InlineData(RIGHT_PATH, "camGardenB1")]
     public void ThePlateWalkEndsWhereThePlatesStopJoining(string moves, string end)
     {
-        Host host = level();
+        Host host = Setup.level(126);
         plates(host, moves);
         tap(host, "LibraryLevelsZoom");
         Assert.Equal(end, view());
@@ -245,18 +215,18 @@ public class Level126Tests
     [Fact]
     public void ThePieceFitsOnlyOnTheZeroedRingsWhichItThenLocks()
     {
-        Host host = level();
+        Host host = Setup.level(126);
         tap(host, "PuzzlePiecePickUp");
         turnRings(host, 1, 3, 4);
-        run(host, "press item3", "tap PuzzlePieceTarget");
+        Setup.run(host, "press item3", "tap PuzzlePieceTarget");
         Assert.False(LevelBase126.PuzzlePiecePlaced.visible);
         turnRings(host, 6);
-        run(host, "tap PuzzlePieceTarget", "drag PieceRotate_0 -486 0");
+        Setup.run(host, "tap PuzzlePieceTarget", "drag PieceRotate_0 -486 0");
         Assert.True(LevelBase126.PuzzlePiecePlaced.visible);
         turnRings(host, 1, 5, 7);
         Assert.Equal(0, LevelBase126.PieceRotate_List[1].current);
         Assert.False(LevelBase126.portalKeyPickUp.usable);
-        run(host, "drag PieceRotate_0 -486 0", "wait 1");
+        Setup.run(host, "drag PieceRotate_0 -486 0", "wait 1");
         Assert.True(LevelBase126.portalKeyPickUp.usable);
     }
 
@@ -267,7 +237,7 @@ public class Level126Tests
     [InlineData("HintButton1 HintButton2", "note3", 4)]
     public void NotesComeFreeOnlyByTheirSteps(string steps, string note, int taken)
     {
-        Host host = level();
+        Host host = Setup.level(126);
         foreach (string step in steps.Split(' '))
             tap(host, step, 0.5f);
         tap(host, note);

@@ -14,13 +14,6 @@ public class Level129Tests
         + "drag puzzleBigSlider -54 0; wait 0.6; tap puzzleBigButton04; wait 0.6; tap puzzleBigButton08; wait 0.6;"
         + "drag puzzleBigSlider 120 0; wait 0.6; tap puzzleBigButton06; wait 2";
 
-    static Host level()
-    {
-        Host host = Setup.start();
-        host.run("scene Level129");
-        return host;
-    }
-
     static void run(Host host, string steps)
     {
         foreach (string line in steps.Split(';'))
@@ -46,7 +39,7 @@ public class Level129Tests
     [Fact]
     public void PlaysThroughTheSpheresWiresBoardsAndPortalToItsFinish()
     {
-        Host host = level();
+        Host host = Setup.level(129);
         host.run("tap note1");
         run(host, SPHERES + ";" + TELEPORT);
         Assert.Same(LevelBase129.camRidge, CameraControls.getCurrentCamera());
@@ -77,7 +70,7 @@ public class Level129Tests
     [InlineData(-130, false)]
     public void TheSecondSphereAndTheButtonWaitForTheSphereBeforeToSnapAtZero(int dx, bool solved)
     {
-        Host host = level();
+        Host host = Setup.level(129);
         run(host, "tap zoomMiniTower; drag miniTowerSphere1 " + dx + " 0; wait 0.5; drag miniTowerSphere2 972 0; wait 0.5");
         Assert.Equal(solved, LevelBase129.miniTowerButton.usable);
     }
@@ -88,7 +81,7 @@ public class Level129Tests
     [InlineData("0 200", true)]
     public void TheDoorOpensOnlyWhenDraggedPastHalfway(string drag, bool open)
     {
-        Host host = level();
+        Host host = Setup.level(129);
         run(host, "drag sliderHandle " + drag + "; tap zoomFloor0");
         Assert.Equal(open, LevelBase129.camFloor0 == CameraControls.getCurrentCamera());
         Assert.Equal(!open, LevelBase.openQuests.Contains("OpenDoor"));
@@ -97,7 +90,7 @@ public class Level129Tests
     [Fact]
     public void PoweringATriangleBeforeThePreviousOneReleasesEveryButton()
     {
-        Host host = level();
+        Host host = Setup.level(129);
         run(host, "tap puzzleBigButton00; wait 0.6; tap puzzleBigButton06; wait 1");
         Assert.All(LevelBase129.puzzleBigButtonList, b => Assert.Equal(0, b.current));
         Assert.All(LevelBase129.puzleBigTriangleList, t => Assert.Equal(0, t.current));
@@ -109,7 +102,7 @@ public class Level129Tests
     [InlineData("1134", false)]
     public void OnlyTrianglesOneThreeFourInARowRevealNoteThree(string taps, bool revealed)
     {
-        Host host = level();
+        Host host = Setup.level(129);
         foreach (char t in taps)
             host.run("tap puzleBigTriangle" + t);
         host.run("tap note3");
@@ -122,7 +115,7 @@ public class Level129Tests
     [InlineData("A3", "YYBY>Y", false)]
     public void BallsFallInTurnOnlyTheThirdButtonsSlideAndResetEmptiesTheBoard(string name, string moves, bool solved)
     {
-        Host host = level();
+        Host host = Setup.level(129);
         board(host, name, moves);
         Element blocker = name == "A1" ? LevelBase129.A1Blocker : LevelBase129.A3Blocker;
         Assert.Equal(solved, LevelBase.wasStamped(blocker));
@@ -131,7 +124,7 @@ public class Level129Tests
     [Fact]
     public void LeavingMidLevelAndComingBackRestoresIt()
     {
-        Host host = level();
+        Host host = Setup.level(129);
         run(host, "tap zoomMiniTower; drag miniTowerSphere1 -243 0; wait 0.5; key Escape;" + TELEPORT + ";" + DOOR + "; tap zoomFloor1; tap zoomA1");
         board(host, "A1", "YBY>Y");
         for (int i = 0; i < 7; i++)

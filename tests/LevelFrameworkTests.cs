@@ -4,12 +4,6 @@ using Xunit;
 
 public class LevelFrameworkTests
 {
-    static Host level(int id)
-    {
-        Host host = Setup.start();
-        host.run("scene Level" + id);
-        return host;
-    }
 
     static string view() { return CameraControls.getCurrentCamera().gameObject.name; }
 
@@ -66,7 +60,7 @@ public class LevelFrameworkTests
     [Fact]
     public void Level132ZoomsTakesNotesFourToSixAndThePortalFinishesIt()
     {
-        Host host = level(132);
+        Host host = Setup.level(132);
         host.run("tap zoomCam1");
         Assert.Equal("camCam1", view());
         foreach (string line in new[] { "tap note4", "tap note5", "tap note6", "tap zoomPortal", "tap portal" })
@@ -80,7 +74,7 @@ public class LevelFrameworkTests
     [Fact]
     public void Level130StartsOnItsFixedCamera()
     {
-        level(130);
+        Setup.level(130);
         Assert.Equal("camMain", view());
         Assert.Equal(CameraType.Fixed, CameraControls.getCurrentCamera().cameraType);
     }
@@ -88,7 +82,7 @@ public class LevelFrameworkTests
     [Fact]
     public void StampsRunOnceADirectionAndReachTheirEndAtTheirSpeed()
     {
-        Host host = level(130);
+        Host host = Setup.level(130);
         Element e = LevelBase130.portalStep;
         Assert.False(LevelBase.wasStamped(e));
         Assert.True(LevelBase.stampNow(e, 2, 0.5f));
@@ -108,7 +102,7 @@ public class LevelFrameworkTests
     [Fact]
     public void HotspotsIncludeBothEndsAndPickTheNearest()
     {
-        level(130);
+        Setup.level(130);
         Element e = LevelBase130.Plane;
         Hotspot[] stops = LevelBase.regularHotspots(4);
         Assert.Equal(new[] { 0, 0.25f, 0.5f, 0.75f, 1 }, stops.Select(h => h.position));
@@ -122,7 +116,7 @@ public class LevelFrameworkTests
     [Fact]
     public void StateOffsetMovesFromTheCommittedStateWithinItsRangeAndCommitsOnRequest()
     {
-        level(130);
+        Setup.level(130);
         Element e = LevelBase130.Plane;
         LevelBase.stateSet(e, 0.5f);
         LevelBase.stateOffset(e, 0.2f, false);
@@ -139,7 +133,7 @@ public class LevelFrameworkTests
     [Fact]
     public void QuestsCloseOnceAndUnknownOnesAreIgnored()
     {
-        level(130);
+        Setup.level(130);
         LevelBase.initQuests(new[] { "A", "B" }, new[] { "A", "B" });
         LevelBase.solveQuest("A");
         LevelBase.solveQuest("A");
@@ -152,7 +146,7 @@ public class LevelFrameworkTests
     [Fact]
     public void ItemsAreTakenSelectedByTheirSlotAndUsedUp()
     {
-        Host host = level(130);
+        Host host = Setup.level(130);
         LevelBase.initItems(typeof(Items), new ItemTransformOffset[2], LevelBase130.SSSymbol_1, LevelBase130.SSSymbol_2);
         host.run("press item1");
         Assert.False(LevelBase.usingItem(Items.Rod));
@@ -169,7 +163,7 @@ public class LevelFrameworkTests
     [Fact]
     public void BackStopsAtTheLockThenLeavesTheLevel()
     {
-        Host host = level(133);
+        Host host = Setup.level(133);
         host.run("tap PottyZoom");
         host.run("tap InsideZoom");
         CameraControls.limitCameraStackFromHere(1);
@@ -182,7 +176,7 @@ public class LevelFrameworkTests
     [Fact]
     public void ElementsTheClockTheCameraStackAndTheNotesComeBackFromTheSave()
     {
-        Host host = level(132);
+        Host host = Setup.level(132);
         host.run("tap zoomCam1");
         host.run("tap note4");
         LevelBase.stampNow(LevelBase132.lava1, -2);
@@ -207,7 +201,7 @@ public class LevelFrameworkTests
     [InlineData(true)]
     public void FinishingRecordsProgressOnceAndSaysWhetherItWasDoneBefore(bool before)
     {
-        Host host = level(130);
+        Host host = Setup.level(130);
         PlayerSave.current.levelFinished[129] = (byte)(before ? 1 : 0);
         PlayerSave.current.notesCollected[129] = 1;
         CameraControls.notesTaken = 4;
@@ -224,7 +218,7 @@ public class LevelFrameworkTests
     [Fact]
     public void TheLastLevelOfTheEpisodeLeadsToTheEnding()
     {
-        Host host = level(125);
+        Host host = Setup.level(125);
         CameraControls.finishLevel(LevelBase125.camMain);
         host.wait(2);
         Assert.Equal("Level132", StandInHost.sceneName);

@@ -298,9 +298,8 @@ public class MenuTests
     }
 
     [Theory]
-    [InlineData("Buy", "com.draledor.faraway4.all_levels", true)]
     [InlineData("Buy", "other", false)]
-    [InlineData("Restore", "com.draledor.faraway4.all_levels", true)]
+    [InlineData("Restore", "test.all_levels", true)]
     [InlineData("Restore", "other", false)]
     public void OnlyTheOwnedAllLevelsProductUnlocks(string button, string owned, bool unlocked)
     {

@@ -24,6 +24,43 @@ public static class Setup
         return host;
     }
 
+    /// <summary>Starts the program and loads the level's scene, as `scene LevelNNN` does.</summary>
+    public static Host level(int id)
+    {
+        Host host = start();
+        host.run("scene Level" + id);
+        return host;
+    }
+
+    /// <summary>Opens selector slot `slot` from the menu: the save has the slot before it finished,
+    /// and a slot on a page past the sixth level is bought first: the store's test call marks the
+    /// all-levels product owned, and a restore finds it.</summary>
+    public static Host fromMenu(int slot)
+    {
+        Host host = start(null, dir =>
+        {
+            StandInHost.SetDataPath(dir);
+            PlayerSave.init();
+            PlayerSave.current.startedLevel1 = true;
+            PlayerSave.current.levelFinished[Menu.levelMapping[Menu.episodeIndex][slot - 2] - 1] = 1;
+            PlayerSave.flush();
+        });
+        if (slot > 6)
+        {
+            UnityEngine.Purchasing.Store.MarkOwnedForTest("test.all_levels");
+            Products.restorePurchases();
+        }
+        run(host, "press Play", "wait 1.5", "press Level" + slot, "wait 3");
+        Assert.Equal("Level" + Menu.levelMapping[Menu.episodeIndex][slot - 1], StandInHost.sceneName);
+        return host;
+    }
+
+    public static void run(Host host, params string[] lines)
+    {
+        foreach (string line in lines)
+            host.run(line);
+    }
+
     /// <summary>Runs a static constructor's body again, which sets the statics back to their first
     /// values (ConstructorInfo.Invoke does nothing once the type is set up).</summary>
     static unsafe void rerun(System.Reflection.ConstructorInfo typeInitializer)
