@@ -42,8 +42,6 @@ public class CameraControls : MonoBehaviour
 	public static int selectedItem = -1;
 	public static string[] itemNames = new string[0];
 	public static Element[] itemPickups = new Element[0];
-	public static ItemTransformOffset[] itemOffsets;
-	public static string[] questNames;
 	public static CameraPairSound[] movementSounds = new CameraPairSound[0];
 	public static int notesTaken;
 	public static Element actionCamera;

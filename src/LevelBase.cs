@@ -125,12 +125,12 @@ public class LevelBase : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Opens the quests: ids are what solveQuest is given, names what the player is shown.
+	/// Opens the quests under their ids, the names solveQuest is given; the display names are not used
+	/// without a quest panel.
 	/// </summary>
 	public static void initQuests(string[] ids, string[] names)
 	{
 		openQuests = new List<string>(ids);
-		CameraControls.questNames = names;
 	}
 
 	/// <summary>
@@ -142,14 +142,13 @@ public class LevelBase : MonoBehaviour
 	}
 
 	/// <summary>
-	/// The level's items: item i is the i-th value of the enum, picked up from pickups[i] and shown
-	/// held as offsets[i].
+	/// The level's items: item i is the i-th value of the enum, picked up from pickups[i]. The offsets
+	/// place the held model, which blank art does not have.
 	/// </summary>
 	public static void initItems(Type items, ItemTransformOffset[] offsets, params Element[] pickups)
 	{
 		CameraControls.itemNames = Enum.GetNames(items);
 		CameraControls.itemPickups = pickups;
-		CameraControls.itemOffsets = offsets;
 		CameraControls.inventory = new Element[pickups.Length];
 	}
 

@@ -10,7 +10,6 @@ namespace UnityEngine
         public static float time { get; internal set; }
         public static float deltaTime { get; internal set; }
         public static float timeSinceLevelLoad { get { return time - StandInHost.levelLoadTime; } }
-        public static int frameCount { get; internal set; }
     }
 
     public enum KeyCode { None = 0, Escape = 27 }
@@ -22,7 +21,6 @@ namespace UnityEngine
         public static Vector3 mousePosition { get; internal set; }
         public static bool GetMouseButton(int button) { return button == 0 && Input.button; }
         public static bool GetMouseButtonDown(int button) { return button == 0 && Input.button && !buttonBefore; }
-        public static bool GetMouseButtonUp(int button) { return button == 0 && !Input.button && buttonBefore; }
         public static bool GetKeyDown(KeyCode key) { return keysDown.Contains(key); }
     }
 

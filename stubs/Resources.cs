@@ -83,7 +83,7 @@ namespace UnityEngine
     {
         public AudioClip clip;
         public bool loop, mute, playOnAwake = true;
-        public float volume = 1, minDistance = 1, maxDistance = 500, spatialBlend;
+        public float volume = 1, minDistance = 1, maxDistance = 500;
         public bool isPlaying { get; private set; }
         public void Play() { isPlaying = clip != null; }
         public void Stop() { isPlaying = false; }

@@ -48,8 +48,6 @@ namespace UnityEngine
             Purchasing.Store.forgetOwned();
         }
 
-        public static bool HasScene(string name) { return builders.ContainsKey(name); }
-
         public static void SetDataPath(string path)
         {
             Directory.CreateDirectory(path);
@@ -101,7 +99,6 @@ namespace UnityEngine
         {
             Time.deltaTime = deltaTime;
             Time.time += deltaTime;
-            Time.frameCount++;
             Input.buttonBefore = Input.button;
             Input.button = pointerDown;
             Input.keysDown.Clear();

@@ -75,7 +75,6 @@ namespace UnityEngine.UI
     {
         public enum Transition { None, ColorTint }
         public Transition transition = Transition.ColorTint;
-        public bool interactable = true;
     }
 
     public class Button : Selectable
