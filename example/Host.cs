@@ -57,7 +57,10 @@ public class Host
                 case "tap": drag(words[1], 0, 0); break;
                 case "drag": drag(words[1], float.Parse(words[2], CultureInfo.InvariantCulture), float.Parse(words[3], CultureInfo.InvariantCulture)); break;
                 case "wait": wait(float.Parse(words[1], CultureInfo.InvariantCulture)); break;
-                case "scene": StandInHost.LoadScene(words[1]); frames(1); break;
+                case "scene":
+                    if (needsPurchase(words[1])) Debug.LogError(words[1] + " needs the purchase");
+                    else { StandInHost.LoadScene(words[1]); frames(1); }
+                    break;
                 case "show": output.Write(ScreenPrinter.print()); break;
                 case "quit": quit = true; break;
                 default: output.WriteLine("unknown command: " + words[0]); break;
@@ -67,6 +70,13 @@ public class Host
         {
             output.WriteLine("cannot " + line.Trim() + ": " + e.Message);
         }
+    }
+
+    /// <summary>Slots 7 to 18 of the selector and the ending that follows them are sold with the game:
+    /// while it is not bought, `scene` does not open them.</summary>
+    public static bool needsPurchase(string scene)
+    {
+        return !PlayerSave.current.gameUnlocked && Menu.levelMapping[Menu.episodeIndex].Skip(6).Append(Menu.FARAWAY_4_ENDING).Any(id => scene == "Level" + id);
     }
 
     /// <summary>Taps the active UI button of that name: its onClick runs, as the event system would.</summary>

@@ -4,9 +4,9 @@ using System.Text;
 using UnityEngine;
 using UnityEngine.UI;
 
-/// <summary>Prints the screen for `show`: the scene, the active cameras, the title scene's objects,
-/// and the active UI: screens, texts, buttons, sliders, pictures, pagers (only the page on screen)
-/// and level buttons.</summary>
+/// <summary>Prints the screen for `show`: the scene, the active cameras, the water effect's depth mode
+/// and keyword, the title scene's objects, and the active UI: screens, texts, buttons, sliders,
+/// pictures, pagers (only the page on screen) and level buttons.</summary>
 public static class ScreenPrinter
 {
     public static string print()
@@ -15,6 +15,8 @@ public static class ScreenPrinter
         text.AppendLine("scene: " + StandInHost.sceneName);
         foreach (GameObject go in StandInHost.objects.Where(g => g.activeInHierarchy && g.GetComponent<Camera>() != null))
             text.AppendLine("camera: " + go.name);
+        if (Camera.main != null)
+            text.AppendLine("water: depth texture " + Camera.main.depthTextureMode + ", WATER_EDGEBLEND_ON " + (Shader.IsKeywordEnabled("WATER_EDGEBLEND_ON") ? "on" : "off"));
         GameObject title = StandInHost.objects.FirstOrDefault(g => g.name == "TitleScene");
         if (title != null)
             foreach (Transform t in title.GetComponentsInChildren<Transform>().Where(t => t.GetComponent<Collider>() != null))

@@ -5,9 +5,9 @@ using UnityEngine;
 namespace Assets.Scripts.Serialization
 {
 	/// <summary>
-	/// The framework's part of a level save: the level clock, every element's state, the camera
-	/// stack and its lock, the inventory, the notes taken and the open quests. The level's own save
-	/// follows it.
+	/// The framework's part of a level save: the level clock, every element's state and place, the
+	/// camera stack and its lock, the inventory, the notes taken and the open quests. The level's own
+	/// save follows it.
 	/// </summary>
 	public static class LevelState
 	{
@@ -27,6 +27,10 @@ namespace Assets.Scripts.Serialization
 				writer.Write(e.usable);
 				writer.Write(e.visible);
 				writer.Write(e.animating);
+				Transform t = e.gameObject.transform;
+				UnityUtils.writeVector3(writer, t.localPosition);
+				foreach (float f in new[] { t.localRotation.x, t.localRotation.y, t.localRotation.z, t.localRotation.w })
+					writer.Write(f);
 			}
 			writer.Write(CameraControls.cameraStack.Count);
 			foreach (CameraControls.EscapeCamera cam in CameraControls.cameraStack)
@@ -58,6 +62,8 @@ namespace Assets.Scripts.Serialization
 				e.usable = reader.ReadBoolean();
 				e.visible = reader.ReadBoolean();
 				e.animating = reader.ReadBoolean();
+				e.gameObject.transform.localPosition = UnityUtils.readVector3(reader);
+				e.gameObject.transform.localRotation = new Quaternion(reader.ReadSingle(), reader.ReadSingle(), reader.ReadSingle(), reader.ReadSingle());
 			}
 			CameraControls.cameraStack.Clear();
 			count = reader.ReadInt32();

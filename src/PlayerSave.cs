@@ -7,7 +7,6 @@ using UnityEngine;
 /// </summary>
 public class PlayerSave
 {
-    const int VERSION = 1;
     const int LEVEL_COUNT = 133;
 
     public static PlayerSave current;
@@ -27,29 +26,19 @@ public class PlayerSave
     public string lastEndImageURL = string.Empty;
     public string lastAdImageURL = string.Empty;
     public float playTime;
-    // Set only by a save that records the older purchase of levels 6 to 9; nothing in this game
-    // grants it.
-    bool legacyLevels6to9;
 
     static string path { get { return Path.Combine(Application.persistentDataPath, "player.sav"); } }
 
     /// <summary>
-    /// Loads the save, or starts a new one when there is none or it cannot be read.
+    /// Loads the save, or starts a new one when there is none.
     /// </summary>
     public static void init()
     {
         current = new PlayerSave();
         if (!File.Exists(path))
             return;
-        try
-        {
-            using (BinaryReader reader = new BinaryReader(File.OpenRead(path)))
-                current.read(reader);
-        }
-        catch (IOException)
-        {
-            current = new PlayerSave();
-        }
+        using (BinaryReader reader = new BinaryReader(File.OpenRead(path)))
+            current.read(reader);
     }
 
     public static void flush()
@@ -58,21 +47,21 @@ public class PlayerSave
             current.write(writer);
     }
 
+    /// <summary>
+    /// The older purchase of levels 6 to 9 is not sold in this game.
+    /// </summary>
     public bool areLevels6to9Unlocked()
     {
-        return legacyLevels6to9;
+        return false;
     }
 
     void read(BinaryReader reader)
     {
-        if (reader.ReadInt32() != VERSION)
-            throw new IOException("unknown save version");
         gameUnlocked = reader.ReadBoolean();
         soundEnabled = reader.ReadBoolean();
         musicEnabled = reader.ReadBoolean();
         promoWasClicked = reader.ReadBoolean();
         startedLevel1 = reader.ReadBoolean();
-        legacyLevels6to9 = reader.ReadBoolean();
         levelFinished = reader.ReadBytes(reader.ReadInt32());
         notesCollected = reader.ReadBytes(reader.ReadInt32());
         customEpisodeData = reader.ReadBytes(reader.ReadInt32());
@@ -87,13 +76,11 @@ public class PlayerSave
 
     void write(BinaryWriter writer)
     {
-        writer.Write(VERSION);
         writer.Write(gameUnlocked);
         writer.Write(soundEnabled);
         writer.Write(musicEnabled);
         writer.Write(promoWasClicked);
         writer.Write(startedLevel1);
-        writer.Write(legacyLevels6to9);
         writer.Write(levelFinished.Length);
         writer.Write(levelFinished);
         writer.Write(notesCollected.Length);

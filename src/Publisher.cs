@@ -5,7 +5,8 @@
 public static class Publisher
 {
     public static string unityAds = "0000000";
-    // No server is set: the config download fails and the menu goes on without cross-promotion.
+    // Set by the host's --promo. While empty, the config URL has no scheme: its download fails and
+    // the menu goes on without cross-promotion.
     public static string crossPromoUrl = string.Empty;
     public static string moreGamesStart = "http://publisher.example/games";
     public static string moreGamesEnd = "http://publisher.example/games";

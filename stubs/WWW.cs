@@ -1,5 +1,6 @@
-// Stand-in for the Unity engine's WWW download: not the real engine. Reads file:// URLs and plain
-// paths from disk, and http:// URLs with HttpClient; a PNG gives a texture of its size.
+// Stand-in for the Unity engine's WWW download: not the real engine. Reads file:// URLs from disk
+// and http:// URLs with HttpClient; a URL without a scheme is an error. A PNG gives a texture of its
+// size.
 using System;
 using System.IO;
 using System.Net.Http;
@@ -7,7 +8,7 @@ using System.Threading.Tasks;
 
 namespace UnityEngine
 {
-    public class WWW : CustomYieldInstruction, IDisposable
+    public class WWW : CustomYieldInstruction
     {
         static readonly HttpClient client = new HttpClient { Timeout = TimeSpan.FromSeconds(10) };
         readonly Task<byte[]> download;
@@ -15,9 +16,9 @@ namespace UnityEngine
         public WWW(string url)
         {
             this.url = url;
-            download = url.StartsWith("http://") || url.StartsWith("https://")
-                ? client.GetByteArrayAsync(url)
-                : Task.Run(() => File.ReadAllBytes(url.StartsWith("file://") ? new Uri(url).LocalPath : url));
+            download = url.StartsWith("http://") || url.StartsWith("https://") ? client.GetByteArrayAsync(url)
+                : url.StartsWith("file://") ? Task.Run(() => File.ReadAllBytes(url.Substring("file://".Length)))
+                : Task.FromException<byte[]>(new UriFormatException("no scheme in " + url));
         }
 
         public string url { get; }
@@ -63,7 +64,5 @@ namespace UnityEngine
         }
 
         static int bigEndian(byte[] b, int at) { return (b[at] << 24) | (b[at + 1] << 16) | (b[at + 2] << 8) | b[at + 3]; }
-
-        public void Dispose() { }
     }
 }

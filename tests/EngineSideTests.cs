@@ -11,8 +11,7 @@ public class EngineSideTests
     {
         StandInHost.depthTextureSupport = supported;
         Setup.start();
-        Assert.True((Camera.main.depthTextureMode & DepthTextureMode.Depth) != 0);
-        Assert.Equal(supported, Shader.IsKeywordEnabled("WATER_EDGEBLEND_ON"));
+        Assert.Contains("water: depth texture Depth, WATER_EDGEBLEND_ON " + (supported ? "on" : "off"), ScreenPrinter.print());
         StandInHost.depthTextureSupport = true;
     }
 

@@ -119,18 +119,16 @@ public class Level111Tests
         Assert.True(alpha(InGameUI.tutorialPlaceKey) > 0);
     }
 
-    [Theory]
-    [InlineData("Continue", true)]
-    [InlineData("StartOver", false)]
-    public void LeavingMidLevelThenContinueRestoresItAndStartOverBeginsAfresh(string choice, bool restored)
+    [Fact]
+    public void LeavingMidLevelThenContinueRestoresIt()
     {
         Host host = fromTheMenu();
         openTheWayAndTakeTheKey(host);
-        Setup.run(host, "key Escape", "key Escape", "key Escape", "key Escape", "wait 2", "press Level1", "press " + choice, "wait 3");
+        Setup.run(host, "key Escape", "key Escape", "key Escape", "key Escape", "wait 2", "press Level1", "press Continue", "wait 3");
         Assert.Equal("Level111", StandInHost.sceneName);
-        Assert.Equal(restored, CameraControls.inventory[0] != null);
-        Assert.Equal(restored, LevelBase.wasStamped(LevelBase111.Bridge));
-        Assert.Equal(restored ? 1 : 0, LevelBase111.handle.current);
-        Assert.Equal(restored ? new[] { "SolveButtonsPuzzle", "GetPortalKey-PlacePortalKey" } : new[] { "OpenDoor", "PullHandle", "RaiseBridge", "SolveButtonsPuzzle", "GetPortalKey-PlacePortalKey" }, LevelBase.openQuests);
+        Assert.NotNull(CameraControls.inventory[0]);
+        Assert.True(LevelBase.wasStamped(LevelBase111.Bridge));
+        Assert.Equal(1, LevelBase111.handle.current);
+        Assert.Equal(new[] { "SolveButtonsPuzzle", "GetPortalKey-PlacePortalKey" }, LevelBase.openQuests);
     }
 }

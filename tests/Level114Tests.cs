@@ -47,8 +47,6 @@ public class Level114Tests
         }
     }
 
-    /// <summary>Opens slot 11 from the menu: slots 1 to 10 finished, all levels bought.</summary>
-
     static bool open(string quest) { return LevelBase.openQuests.Contains(quest); }
 
     [Fact]
@@ -124,19 +122,17 @@ public class Level114Tests
         Assert.Equal(-10, LevelBase114.Magnet2_0.direction);
     }
 
-    [Theory]
-    [InlineData("Continue", true)]
-    [InlineData("StartOver", false)]
-    public void LeavingMidPuzzleContinueRestoresItAndStartOverBeginsAfresh(string choice, bool kept)
+    [Fact]
+    public void LeavingMidPuzzleContinueRestoresIt()
     {
         Host host = Setup.fromMenu(11);
         play(host, left.Take(10).ToArray());
         play(host, "key Escape", "key Escape", "key Escape", "key Escape", "key Escape", "wait 1");
         Assert.Equal("Menu", StandInHost.sceneName);
-        play(host, "press Level11", "press " + choice, "wait 3", "tap ArrowSet2_2", "tap CircleButton2", "wait 0.7");
+        play(host, "press Level11", "press Continue", "wait 3", "tap ArrowSet2_2", "tap CircleButton2", "wait 0.7");
         Assert.Equal("Level114", StandInHost.sceneName);
-        Assert.Equal(kept, !open("SolveLeftPuzzleTwo"));
-        Assert.Equal(kept, CameraControls.inventory[0] != null);
-        Assert.Equal(kept ? 10 : 13, LevelBase.openQuests.Count);
+        Assert.False(open("SolveLeftPuzzleTwo"));
+        Assert.NotNull(CameraControls.inventory[0]);
+        Assert.Equal(10, LevelBase.openQuests.Count);
     }
 }

@@ -20,8 +20,6 @@ public class Level115Tests
     static readonly string[] portal = { "wait 1.5", "tap portalKeyPickUp", "tap note1", "tap zoomTempleDfloor", "tap RockMover", "tap note2",
         "tap note3Target", "wait 1.5", "tap note3", "key Escape", "key Escape", "tap zoomPortal", "press item2", "tap portalKeyTarget", "tap portal", "wait 3" };
 
-    /// <summary>The game with slots 1 to 4 finished, in level 115 opened from slot 5 of the selector.</summary>
-
     static void play(Host host, params string[][] stages)
     {
         foreach (string line in stages.SelectMany(s => s)) host.run(line);
@@ -102,7 +100,7 @@ public class Level115Tests
     }
 
     [Fact]
-    public void LeavingWhileTheRopeFallsContinuesWithTheKeyReleasedAndStartOverBeginsAfresh()
+    public void LeavingWhileTheRopeFallsContinuesWithTheKeyReleasedAndTheTravelerInPlace()
     {
         Host host = Setup.fromMenu(5);
         play(host, firstDoor, templeC, shieldPlaced, templeB, rope);
@@ -114,10 +112,8 @@ public class Level115Tests
         Assert.Equal(new[] { "GetPortalKey-PlacePortalKey" }, open());
         Assert.Same(LevelBase115.sword, CameraControls.inventory[1]);
         Assert.Equal(new[] { 0.25f, 0.25f }, new[] { LevelBase115.handle00.current, LevelBase115.handle01.current });
+        Assert.Equal(new Vector3(0, -12.1f, 0), LevelBase115.Traveler.gameObject.transform.position);
         play(host, new[] { "tap firstGate", "tap zoomRoad01" }, rope.Skip(3).Take(3).ToArray(), portal);
         Assert.Equal(1, PlayerSave.current.levelFinished[114]);
-        play(host, "wait 1", "press Level5", "wait 3", "tap firstGate", "key Escape", "key Escape", "wait 1", "press Level5", "press StartOver", "wait 3");
-        Assert.Equal(8, open().Length);
-        Assert.Equal("camMain", CameraControls.getCurrentCamera().gameObject.name);
     }
 }

@@ -6,8 +6,6 @@ public class Level120Tests
     // Each board's buttons in an order that draws every line once (names are 1-based).
     static readonly int[] P1 = { 4, 2, 1, 3, 5, 4, 1, 5 }, P2 = { 2, 1, 7, 3, 4, 8, 3, 5, 6, 2, 3 }, P3 = { 1, 3, 2, 5, 4, 1, 2 };
 
-    /// <summary>Slot 7 from the menu: slot 6 (level 124) finished and all levels bought there.</summary>
-
     static void play(Host host, string lines)
     {
         foreach (string line in lines.Split(';'))

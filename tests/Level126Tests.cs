@@ -104,8 +104,6 @@ public class Level126Tests
         host.wait(1);
     }
 
-    /// <summary>Slot 13 opens once slot 12 (level 122) is finished and the game is bought.</summary>
-
     [Fact]
     public void PlaysFromTheMenuToItsFinish()
     {

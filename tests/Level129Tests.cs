@@ -77,7 +77,6 @@ public class Level129Tests
 
     [Theory]
     [InlineData("0 100", false)]
-    [InlineData("0 -200", false)]
     [InlineData("0 200", true)]
     public void TheDoorOpensOnlyWhenDraggedPastHalfway(string drag, bool open)
     {

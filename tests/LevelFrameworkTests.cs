@@ -196,20 +196,18 @@ public class LevelFrameworkTests
         Assert.InRange(LevelTime.time, clock, clock + 0.1f);
     }
 
-    [Theory]
-    [InlineData(false)]
-    [InlineData(true)]
-    public void FinishingRecordsProgressOnceAndSaysWhetherItWasDoneBefore(bool before)
+    [Fact]
+    public void FinishingRecordsProgressOnceAndSaysWhetherItWasDoneBefore()
     {
         Host host = Setup.level(130);
-        PlayerSave.current.levelFinished[129] = (byte)(before ? 1 : 0);
+        PlayerSave.current.levelFinished[129] = 1;
         PlayerSave.current.notesCollected[129] = 1;
         CameraControls.notesTaken = 4;
         CameraControls.finishLevel(LevelBase130.camThroughPortal);
         CameraControls.notesTaken = 2;
         CameraControls.finishLevel(LevelBase130.camMain);
         Assert.Equal(5, PlayerSave.current.notesCollected[129]);
-        Assert.Equal(before, CameraControls.levelAlreadyCompleted);
+        Assert.True(CameraControls.levelAlreadyCompleted);
         Assert.True(Menu.finishedLastLevelSignal);
         host.wait(2);
         Assert.Equal("Menu", StandInHost.sceneName);

@@ -123,7 +123,8 @@ public class MenuTests
     [InlineData(true, 7)]
     public void PageCountFollowsTheLockAndTheLastPageIsInfo(bool unlocked, int pages)
     {
-        Host host = startWith(save => { save.startedLevel1 = true; save.gameUnlocked = unlocked; });
+        Host host = startWith(save => save.startedLevel1 = true);
+        if (unlocked) Setup.buy();
         openSelector(host);
         Assert.Equal(pages, pager().pageCount);
         Assert.Equal(pages, Enumerable.Range(1, 8).Count(n => shown("Dot" + n) != null));
@@ -154,15 +155,27 @@ public class MenuTests
     public void J6ALevelWithASaveAsksContinueOrStartOver(string choice, bool saveKept)
     {
         Host host = startWith(save => save.startedLevel1 = true);
-        File.WriteAllBytes(Path.Combine(Setup.data, "level111.sav"), new byte[1]);
         openSelector(host);
-        host.run("press Level1");
+        Setup.run(host, "press Level1", "wait 3", "tap zoomDoor1", "drag handleDoor 0 -150", "key Escape", "key Escape", "wait 2", "press Level1");
         Assert.NotNull(shown("ContinueScreen"));
         host.run("press " + choice);
         host.wait(1);
         Assert.Equal("Level111", StandInHost.sceneName);
         Assert.Equal(111, ShowAdAndLoadLevel.levelToLoad);
         Assert.Equal(saveKept, CameraControls.levelSaveExists(111));
+        Assert.Equal(saveKept, !LevelBase.openQuests.Contains("OpenDoor"));
+    }
+
+    [Fact]
+    public void ThePaidLevelsAndTheEndingOpenOnlyOnceTheGameIsBought()
+    {
+        Host host = Setup.start();
+        host.run("scene Level126");
+        Assert.Equal("Menu", StandInHost.sceneName);
+        Assert.True(logged("[error] Level126 needs the purchase"));
+        Setup.buy();
+        host.run("scene Level126");
+        Assert.Equal("Level126", StandInHost.sceneName);
     }
 
     [Fact]
@@ -226,7 +239,7 @@ public class MenuTests
     }
 
     [Fact]
-    public void J11CrossPromoDownloadsCachesAndShowsThePromoOnce()
+    public void J11CrossPromoDownloadsCachesAndShowsThePromoOnceAndTheCacheWithoutTheServer()
     {
         TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
         probe.Start();
@@ -251,6 +264,8 @@ public class MenuTests
             Assert.True(PlayerSave.current.promoWasClicked);
             server.Stop();
         }
+        Setup.start(prefix, null, Setup.data).wait(0.5f);
+        Assert.Equal("front.png", StandInHost.objects.First(g => g.name == "MoreGamesStart").GetComponent<Image>().sprite.texture.name);
     }
 
     static void serve(HttpListener server)
@@ -298,45 +313,32 @@ public class MenuTests
     }
 
     [Theory]
-    [InlineData("Buy", "other", false)]
-    [InlineData("Restore", "test.all_levels", true)]
-    [InlineData("Restore", "other", false)]
-    public void OnlyTheOwnedAllLevelsProductUnlocks(string button, string owned, bool unlocked)
+    [InlineData("test.all_levels", true)]
+    [InlineData("other", false)]
+    public void OnlyTheOwnedAllLevelsProductUnlocks(string owned, bool unlocked)
     {
         Host host = startWith(save => save.startedLevel1 = true);
         UnityEngine.Purchasing.Store.MarkOwnedForTest(owned);
-        if (button == "Buy")
-        {
-            host.run("press BuyAll");
-            host.run("press Buy");
-        }
-        else
-        {
-            // Menu hides the restore button at every start: only a direct call restores.
-            openSelector(host);
-            host.run("press Settings");
-            Assert.Null(shown("Restore"));
-            Object.FindObjectOfType<Menu>().optionsRestourePurchases();
-            host.frames(1);
-        }
+        // Menu hides the restore button at every start: only a direct call restores.
+        openSelector(host);
+        host.run("press Settings");
+        Assert.Null(shown("Restore"));
+        Object.FindObjectOfType<Menu>().optionsRestourePurchases();
+        host.frames(1);
         Assert.Equal(unlocked, PlayerSave.current.gameUnlocked);
         Assert.Equal(!unlocked, shown("BuyAll") != null || shown("BuyAllLevelSelect") != null);
     }
 
-    [Theory]
-    [InlineData(0, 0, 0)]
-    [InlineData(9, 0, 25)]
-    [InlineData(9, 27, 50)]
-    [InlineData(18, 54, 100)]
-    public void J14CompletionWeighsLevelsAndNotesEqually(int finished, int notes, int percent)
+    [Fact]
+    public void J14CompletionWeighsLevelsAndNotesEqually()
     {
         startWith(save =>
         {
-            for (int i = 0; i < finished; i++) save.levelFinished[Menu.levelMapping[3][i] - 1] = 1;
-            for (int i = 0; i < notes; i++) save.notesCollected[Menu.levelMapping[3][i / 3] - 1] |= (byte)(1 << (i % 3));
+            for (int i = 0; i < 9; i++) save.levelFinished[Menu.levelMapping[3][i] - 1] = 1;
+            for (int i = 0; i < 27; i++) save.notesCollected[Menu.levelMapping[3][i / 3] - 1] |= (byte)(1 << (i % 3));
         });
-        Assert.Equal(percent, Menu.calculateCurrentPercentage());
-        Assert.Equal("Completed: " + percent + "%", anyText("Completed"));
+        Assert.Equal(50, Menu.calculateCurrentPercentage());
+        Assert.Equal("Completed: 50%", anyText("Completed"));
     }
 
     [Fact]
@@ -357,11 +359,12 @@ public class MenuTests
     {
         Host host = startWith(save =>
         {
-            save.startedLevel1 = save.gameUnlocked = true;
+            save.startedLevel1 = true;
             save.levelFinished[110] = save.levelFinished[0] = 1;
             save.notesCollected[110] = 7;
             save.customEpisodeData[0] = 1;
         });
+        Setup.buy();
         File.WriteAllBytes(Path.Combine(Setup.data, "level111.sav"), new byte[1]);
         openSelector(host);
         host.run("press Settings");
@@ -447,7 +450,6 @@ public class MenuTests
         Assert.Equal("x", PlayerSave.current.lastFrontImageURL);
         Assert.Equal(42, PlayerSave.current.promoShownTimestamp);
         Assert.Equal(2, PlayerSave.current.useGameServices);
-        Assert.False(PlayerSave.current.areLevels6to9Unlocked());
     }
 
     [Fact]

@@ -5,15 +5,15 @@ using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
 
-/// <summary>Starts the program as its Main does, with a fresh save folder and the game's static
-/// state as a new process has it.</summary>
+/// <summary>Starts the program as its Main does, with a fresh save folder (or the one given) and the
+/// game's static state as a new process has it.</summary>
 public static class Setup
 {
     public static string data;
 
-    public static Host start(string promoUrl = null, Action<string> beforeStart = null)
+    public static Host start(string promoUrl = null, Action<string> beforeStart = null, string dataPath = null)
     {
-        data = Path.Combine(Path.GetTempPath(), "game-tests", Path.GetRandomFileName());
+        data = dataPath ?? Path.Combine(Path.GetTempPath(), "game-tests", Path.GetRandomFileName());
         StandInHost.Restart();
         foreach (Type type in typeof(Menu).Assembly.GetTypes())
             if (!type.IsGenericTypeDefinition && type.TypeInitializer != null) rerun(type.TypeInitializer);
@@ -24,17 +24,18 @@ public static class Setup
         return host;
     }
 
-    /// <summary>Starts the program and loads the level's scene, as `scene LevelNNN` does.</summary>
+    /// <summary>Starts the program and loads the level's scene, as `scene LevelNNN` does; a level that
+    /// only the purchase opens is bought first.</summary>
     public static Host level(int id)
     {
         Host host = start();
+        if (Host.needsPurchase("Level" + id)) buy();
         host.run("scene Level" + id);
         return host;
     }
 
     /// <summary>Opens selector slot `slot` from the menu: the save has the slot before it finished,
-    /// and a slot on a page past the sixth level is bought first: the store's test call marks the
-    /// all-levels product owned, and a restore finds it.</summary>
+    /// and a slot on a page past the sixth level is bought first.</summary>
     public static Host fromMenu(int slot)
     {
         Host host = start(null, dir =>
@@ -45,14 +46,18 @@ public static class Setup
             PlayerSave.current.levelFinished[Menu.levelMapping[Menu.episodeIndex][slot - 2] - 1] = 1;
             PlayerSave.flush();
         });
-        if (slot > 6)
-        {
-            UnityEngine.Purchasing.Store.MarkOwnedForTest("test.all_levels");
-            Products.restorePurchases();
-        }
+        if (slot > 6) buy();
         run(host, "press Play", "wait 1.5", "press Level" + slot, "wait 3");
         Assert.Equal("Level" + Menu.levelMapping[Menu.episodeIndex][slot - 1], StandInHost.sceneName);
         return host;
+    }
+
+    /// <summary>Buys the game: the store's test call marks the all-levels product owned, and a restore
+    /// finds it.</summary>
+    public static void buy()
+    {
+        UnityEngine.Purchasing.Store.MarkOwnedForTest("test.all_levels");
+        Products.restorePurchases();
     }
 
     public static void run(Host host, params string[] lines)
