@@ -338,8 +338,8 @@ public class CameraControls : MonoBehaviour
 	}
 
 	/// <summary>
-	/// Cuts to cam for duration seconds after delay, then blends back over transition seconds;
-	/// actionCameraFrame is shown meanwhile.
+	/// Cuts to cam after delay and holds it for duration + transition seconds, then the view follows
+	/// the camera stack again; actionCameraFrame is shown meanwhile.
 	/// </summary>
 	public static void showActionCamera(Element cam, float duration, float delay = 0, float transition = 0.5f)
 	{

@@ -20,7 +20,7 @@ public class Element
 	public float direction = 1;
 	public float currentAtStamp;
 	public float max = 1;
-	/// <summary>Where the material is driven to as current goes to 1; NaN keeps the material.</summary>
+	/// <summary>Set by the levels; the blank art has no material, so nothing reads it.</summary>
 	public float animateMaterialTo = float.NaN;
 	public CameraType cameraType;
 

@@ -61,7 +61,7 @@ public class InGameUI : MonoBehaviour
 	}
 
 	/// <summary>
-	/// A found note shows its level and number; one not found yet shows a question mark.
+	/// A found note shows "Note N" (the localized word and its index); one not found yet shows "?".
 	/// </summary>
 	public static void setupNote(Note note, bool collected)
 	{

@@ -17,8 +17,7 @@ public class Sound
 	{
 		this.clips = clips;
 		this.loop = loop;
-		// Some callers pass a minimum above the maximum; the maximum then wins.
-		this.minDistance = Mathf.Min(minDistance, maxDistance);
+		this.minDistance = minDistance;
 		this.maxDistance = maxDistance;
 		this.maxVolume = maxVolume;
 	}

@@ -59,8 +59,6 @@ namespace UnityEngine
     public struct RaycastHit
     {
         public Collider collider { get; internal set; }
-        public Vector3 point { get; internal set; }
-        public float distance { get; internal set; }
         public Transform transform { get { return collider.transform; } }
     }
 
@@ -76,8 +74,6 @@ namespace UnityEngine
             Collider collider = target.GetComponents<Collider>().FirstOrDefault(c => c.enabled);
             if (collider == null) return false;
             hitInfo.collider = collider;
-            hitInfo.point = target.transform.position;
-            hitInfo.distance = Vector3.Distance(ray.origin, target.transform.position);
             return true;
         }
     }

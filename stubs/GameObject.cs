@@ -15,14 +15,7 @@ namespace UnityEngine
 
         public GameObject() : this("New Game Object") { }
 
-        public GameObject(string name)
-        {
-            this.name = name;
-            transformValue = new Transform();
-            transformValue.gameObjectValue = this;
-            components.Add(transformValue);
-            StandInHost.scene.Add(this);
-        }
+        public GameObject(string name) : this(name, true) { }
 
         internal GameObject(string name, bool inScene)
         {
@@ -77,13 +70,6 @@ namespace UnityEngine
             transformValue.moveTo(rect);
             components[components.IndexOf(transformValue)] = rect;
             transformValue = rect;
-        }
-
-        internal void removeComponent(Component component)
-        {
-            StandInHost.destroyed(component);
-            components.Remove(component);
-            component.destroyed = true;
         }
 
         public T GetComponent<T>()

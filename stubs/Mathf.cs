@@ -27,23 +27,14 @@ namespace UnityEngine
             return current + Math.Sign(target - current) * maxDelta;
         }
 
+        /// <summary>A critically damped spring (omega = 2 / smoothTime) solved exactly over the frame:
+        /// x(t) = (x0 + (v0 + omega x0) t) e^(-omega t), with x = current - target.</summary>
         public static float SmoothDamp(float current, float target, ref float currentVelocity, float smoothTime)
         {
-            smoothTime = Math.Max(0.0001f, smoothTime);
-            float deltaTime = Time.deltaTime;
-            float omega = 2f / smoothTime;
-            float x = omega * deltaTime;
-            float exp = 1f / (1f + x + 0.48f * x * x + 0.235f * x * x * x);
-            float change = current - target;
-            float temp = (currentVelocity + omega * change) * deltaTime;
-            currentVelocity = (currentVelocity - omega * temp) * exp;
-            float output = target + (change + temp) * exp;
-            if ((target - current > 0f) == (output > target))
-            {
-                output = target;
-                currentVelocity = (output - target) / deltaTime;
-            }
-            return output;
+            float omega = 2f / smoothTime, t = Time.deltaTime, x0 = current - target;
+            float c = currentVelocity + omega * x0, decay = (float)Math.Exp(-omega * t);
+            currentVelocity = (currentVelocity - omega * c * t) * decay;
+            return target + (x0 + c * t) * decay;
         }
     }
 

@@ -51,15 +51,6 @@ namespace UnityEngine
             return copy;
         }
 
-        public static void Destroy(Object obj)
-        {
-            if (!obj) return;
-            GameObject go = obj as GameObject;
-            if (go != null) go.destroy();
-            else if (obj is Component component) component.gameObject.removeComponent(component);
-            else obj.destroyed = true;
-        }
-
         public static T FindObjectOfType<T>() where T : Object
         {
             foreach (GameObject root in StandInHost.scene.ToList())

@@ -63,21 +63,8 @@ namespace UnityEngine
     public static class Social
     {
         public static SocialPlatforms.ILocalUser localUser { get; } = new SocialPlatforms.LocalUser();
-        static readonly Dictionary<string, double> achievements = new Dictionary<string, double>();
 
-        public static void ReportProgress(string achievementID, double progress, Action<bool> callback)
-        {
-            bool ok = localUser.authenticated;
-            if (ok) achievements[achievementID] = progress;
-            callback?.Invoke(ok);
-        }
-
-        public static void ShowAchievementsUI()
-        {
-            StandInHost.write("social", "achievements: " + (achievements.Count == 0 ? "none" : string.Join(", ", achievements.Keys)));
-        }
-
-        internal static void resetAchievements() { achievements.Clear(); }
+        public static void ShowAchievementsUI() { StandInHost.write("social", "achievements: none"); }
         internal static void signOut() { ((SocialPlatforms.LocalUser)localUser).authenticated = false; }
     }
 }
@@ -164,13 +151,13 @@ namespace Assets.SimpleAndroidNotifications
 
 namespace GooglePlayGames
 {
-    /// <summary>The Play Games plug-in's platform: only its sign-out and achievement reset, on the
-    /// stand-in Social user.</summary>
+    /// <summary>The Play Games plug-in's platform: only its sign-out of the stand-in Social user, and
+    /// an achievement reset that has nothing to clear.</summary>
     public sealed class PlayGamesPlatform
     {
         public static PlayGamesPlatform Instance { get; } = new PlayGamesPlatform();
         public void SignOut() { UnityEngine.Social.signOut(); }
-        public void ResetAllAchievements() { UnityEngine.Social.resetAchievements(); }
+        public void ResetAllAchievements() { }
     }
 }
 

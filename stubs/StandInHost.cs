@@ -44,7 +44,6 @@ namespace UnityEngine
         {
             Application.quitRequested = false;
             Social.signOut();
-            Social.resetAchievements();
             Purchasing.Store.forgetOwned();
         }
 
