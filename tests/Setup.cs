@@ -35,7 +35,7 @@ public static class Setup
     }
 
     /// <summary>Opens selector slot `slot` from the menu: the save has the slot before it finished,
-    /// and a slot on a page past the sixth level is bought first.</summary>
+    /// and a slot that only the purchase opens is bought first.</summary>
     public static Host fromMenu(int slot)
     {
         Host host = start(null, dir =>
@@ -46,7 +46,7 @@ public static class Setup
             PlayerSave.current.levelFinished[Menu.levelMapping[Menu.episodeIndex][slot - 2] - 1] = 1;
             PlayerSave.flush();
         });
-        if (slot > 6) buy();
+        if (Host.needsPurchase("Level" + Menu.levelMapping[Menu.episodeIndex][slot - 1])) buy();
         run(host, "press Play", "wait 1.5", "press Level" + slot, "wait 3");
         Assert.Equal("Level" + Menu.levelMapping[Menu.episodeIndex][slot - 1], StandInHost.sceneName);
         return host;
