@@ -50,7 +50,7 @@ namespace UnityEngine
         public static void SetDataPath(string path)
         {
             Directory.CreateDirectory(path);
-            Application.persistentDataPath = path;
+            Application.persistentDataPath = Path.GetFullPath(path);
         }
 
         /// <summary>Unloads the current scene and builds the named one at once; objects wake after the

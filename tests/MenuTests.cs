@@ -264,7 +264,10 @@ public class MenuTests
             Assert.True(PlayerSave.current.promoWasClicked);
             server.Stop();
         }
-        Setup.start(prefix, null, Setup.data).wait(0.5f);
+        string current = Directory.GetCurrentDirectory();
+        Directory.SetCurrentDirectory(Path.GetDirectoryName(Setup.data));
+        Setup.start(prefix, null, Path.GetFileName(Setup.data)).wait(0.5f);
+        Directory.SetCurrentDirectory(current);
         Assert.Equal("front.png", StandInHost.objects.First(g => g.name == "MoreGamesStart").GetComponent<Image>().sprite.texture.name);
     }
 
