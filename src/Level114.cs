@@ -1616,9 +1616,12 @@ public class Level114 : LevelBase114
 				}
 			}
 			// Solver for magnet puzzle one. It runs only when idle and starts at most one slide
-			// per frame per movable magnet.
+			// per frame.
 			if (magnetPuzzleOne.swap1 == null && magnetPuzzleOne.swap2 == null) {
 				for (int i = 0; i < magnetPuzzleOne.elements.Length; i++) {
+					if (magnetPuzzleOne.swap1 != null) {
+						break;
+					}
 					if (magnetPuzzleOne.types [i] != MagnetPuzzleTypes.MovableMagnet) {
 						continue;
 					}
@@ -1744,6 +1747,9 @@ public class Level114 : LevelBase114
 			}
 			if (magnetPuzzleTwo.swap1 == null && magnetPuzzleTwo.swap2 == null) {
 				for (int i = 0; i < magnetPuzzleTwo.elements.Length; i++) {
+					if (magnetPuzzleTwo.swap1 != null) {
+						break;
+					}
 					if (magnetPuzzleTwo.types [i] != MagnetPuzzleTypes.MovableMagnet) {
 						continue;
 					}
@@ -1860,6 +1866,9 @@ public class Level114 : LevelBase114
 			}
 			if (magnetPuzzleThree.swap1 == null && magnetPuzzleThree.swap2 == null) {
 				for (int i = 0; i < magnetPuzzleThree.elements.Length; i++) {
+					if (magnetPuzzleThree.swap1 != null) {
+						break;
+					}
 					if (magnetPuzzleThree.types [i] != MagnetPuzzleTypes.MovableMagnet) {
 						continue;
 					}
