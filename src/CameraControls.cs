@@ -230,7 +230,7 @@ public class CameraControls : MonoBehaviour
 
 	public static void pushCamera(Element cam, float speed)
 	{
-		pushCamera(cam, (Element[])null, speed);
+		pushCamera(cam, null, speed);
 	}
 
 	/// <summary>
